@@ -345,12 +345,7 @@ namespace SecAdmin
             }
             catch (Exception ex)
             {
-                String strHint = "打印执法文书，请安装微软原版Office2007或Office2010！\r\n";
-                strHint += "注意事项：（1）绝对不要安装金山WPS！否则只有重装操作系统才能修复！\r\n";
-                strHint += "（2）也不要安装网上的精简版或Ghost版Office，这都是“阉割”后的版本，缺少系统运行必要组件。\r\n";
-                strHint += "（3）安装微软原版Office2007或Office2010的过程中，请选择自定义安装。其中“Word”、“Excel”两个组件必须安装，并且确保“Office工具”组件被设为“从本机运行全部程序”，其他组件取默认设置即可。\r\n";
-                strHint += "（4）安装完重新启动电脑即可生效。\r\n";
-                MessageBox.Show(strHint + "其他信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                ShowOfficeHint(ex);
             }
             finally
             {
@@ -360,6 +355,74 @@ namespace SecAdmin
                 excel.Workbooks.Close();
                 excel.Quit();
             }
+        }
+
+        private static void PrintWord(string strTemplateName, string strDestFile, string[] strData)
+        {
+            string strTemplateFile = Application.StartupPath + "\\模板\\" + strTemplateName;
+            if (!File.Exists(strTemplateFile))
+            {
+                MessageBox.Show("文书模板未找到。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Microsoft.Office.Interop.Word.Application word = new Microsoft.Office.Interop.Word.Application();
+            Microsoft.Office.Interop.Word.Document doc = null;
+            try
+            {
+                word.Visible = false;
+                doc = word.Documents.Open(strTemplateFile);
+
+                // Slot i fills the bookmark "P" + i, and null slots are skipped. The value
+                // "picImage,path,width,height" puts the picture at the bookmark at that size; if the
+                // file is missing, nothing is drawn.
+                for (int i = 0; i < strData.Length; ++i)
+                {
+                    if (strData[i] == null)
+                        continue;
+                    Microsoft.Office.Interop.Word.Range range = doc.Bookmarks["P" + i].Range;
+                    if (strData[i].StartsWith("picImage"))
+                    {
+                        string[] tm = strData[i].Split(',');
+                        if (File.Exists(tm[1]))
+                        {
+                            Microsoft.Office.Interop.Word.InlineShape shape = doc.InlineShapes.AddPicture(tm[1], false, true, range);
+                            shape.Width = Convert.ToSingle(tm[2]);
+                            shape.Height = Convert.ToSingle(tm[3]);
+                        }
+                    }
+                    else
+                        range.Text = strData[i];
+                }
+
+                // As in PrintExcel, an empty destination prints and any other value is the file
+                // the filled document is saved to.
+                if (strDestFile == "")
+                    doc.PrintOut();
+                else
+                    doc.SaveAs(strDestFile);
+            }
+            catch (Exception ex)
+            {
+                ShowOfficeHint(ex);
+            }
+            finally
+            {
+                // The template is closed unchanged and Word quits on every path.
+                if (doc != null)
+                    doc.Close(Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges);
+                word.Quit();
+            }
+        }
+
+        private static void ShowOfficeHint(Exception ex)
+        {
+            String strHint = "打印执法文书，请安装微软原版Office2007或Office2010！\r\n";
+            strHint += "注意事项：（1）绝对不要安装金山WPS！否则只有重装操作系统才能修复！\r\n";
+            strHint += "（2）也不要安装网上的精简版或Ghost版Office，这都是“阉割”后的版本，缺少系统运行必要组件。\r\n";
+            strHint += "（3）安装微软原版Office2007或Office2010的过程中，请选择自定义安装。其中“Word”、“Excel”两个组件必须安装，并且确保“Office工具”组件被设为“从本机运行全部程序”，其他组件取默认设置即可。\r\n";
+            strHint += "（4）安装完重新启动电脑即可生效。\r\n";
+            MessageBox.Show(strHint + "其他信息：" + ex.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         //判断当前用户是否授权创建文书 2014.1.15

@@ -1,6 +1,6 @@
 namespace SecAdmin
 {
-    partial class UcAJZJ016 : Common.BaseEnforceInfo
+    partial class UcAJZJ016
     {
         /// <summary> 
         /// 必需的设计器变量。

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Common
+{
+    public class baseButton : Button
+    {
+    }
+}

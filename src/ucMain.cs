@@ -1,0 +1,49 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SecAdmin
+{
+    /// <summary>
+    /// 首页
+    /// </summary>
+    public class ucMain : BaseUserControl
+    {
+        private Label lblCopyRight;
+
+        public ucMain()
+        {
+            InitializeComponent();
+        }
+
+        public override void InitControls()
+        {
+            lblCopyRight.Text = SysAdminInfo.CopyRightText;
+        }
+
+        private void InitializeComponent()
+        {
+            this.lblCopyRight = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // lblCopyRight
+            // 
+            this.lblCopyRight.BackColor = System.Drawing.Color.Transparent;
+            this.lblCopyRight.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblCopyRight.Font = new System.Drawing.Font("微软雅黑", 10.5F);
+            this.lblCopyRight.Name = "lblCopyRight";
+            this.lblCopyRight.Size = new System.Drawing.Size(745, 30);
+            this.lblCopyRight.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // ucMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackgroundImage = global::SecAdmin.Properties.Resources.Banner;
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.Controls.Add(this.lblCopyRight);
+            this.Name = "ucMain";
+            this.Size = new System.Drawing.Size(745, 575);
+            this.ResumeLayout(false);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for Microsoft Office (office.dll): only the members the program uses.
+namespace Microsoft.Office.Core
+{
+    public enum MsoTriState
+    {
+        msoFalse = 0,
+        msoTrue = -1
+    }
+}
