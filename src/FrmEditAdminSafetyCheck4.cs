@@ -77,7 +77,7 @@ namespace SecAdmin
             this.cbb企业名称.DataBindings.Add("SelectedValue", bs政府部门安全检查, "企业ID");
             this.cbb企业名称.DataBindings.Add("Text", bs政府部门安全检查, "企业名称");
 
-            this.dtp填表日期.DataBindings.Add("Text", bs政府部门安全检查, "填表日期");       
+            this.dtp填表日期.DataBindings.Add("Value", bs政府部门安全检查, "填表日期");       
             this.tbx专家签字.DataBindings.Add("Text", bs政府部门安全检查, "专家签字");
        
             DataRowView rowView = (DataRowView)bs政府部门安全检查.Current;

@@ -93,10 +93,10 @@ namespace SecAdmin
             tbx法定代表人职务.DataBindings.Add("Text", bs, "法定代表人职务");
             tbx法定代表人联系电话.DataBindings.Add("Text", bs, "法定代表人联系电话");
             cbb检查场所.DataBindings.Add("Text", bs, "检查场所");
-            dtp起始时间.DataBindings.Add("Text", bs, "起始时间");
-            dtp截止时间.DataBindings.Add("Text", bs, "截止时间");
+            dtp起始时间.DataBindings.Add("Value", bs, "起始时间");
+            dtp截止时间.DataBindings.Add("Value", bs, "截止时间");
             rtb检查情况.DataBindings.Add("Text", bs, "检查情况");            
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
 
             // The on-site signature comes from the record's 法定代表人, not the case, so it follows
             // edits to tbx法定代表人.

@@ -141,7 +141,7 @@ namespace SecAdmin
             bs.DataSource = dt;
             lbl案号.DataBindings.Add("Text", bs, "案号",
                 true, System.Windows.Forms.DataSourceUpdateMode.Never);
-            dtp现场检查日期.DataBindings.Add("Text", bs, "现场检查日期");
+            dtp现场检查日期.DataBindings.Add("Value", bs, "现场检查日期");
             rtb违法违规行为和事故隐患.DataBindings.Add("Text", bs, "违法违规行为和事故隐患");
             tbx处理规定.DataBindings.Add("Text", bs, "处理规定");
             rtb处理决定.DataBindings.Add("Text", bs, "处理决定");
@@ -149,7 +149,7 @@ namespace SecAdmin
             tbx上级机关.DataBindings.Add("Text", bs, "上级机关");
             tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
             tbx被检查单位负责人签名.DataBindings.Add("Text", bs, "被检查单位负责人签名");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
         #endregion
 

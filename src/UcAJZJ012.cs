@@ -114,12 +114,12 @@ namespace SecAdmin
             lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
             rtb存在问题.DataBindings.Add("Text", bs, "存在问题");
             tbx第几项问题.DataBindings.Add("Text", bs, "第几项问题");
-            dtp改正期限.DataBindings.Add("Text", bs, "改正期限");
+            dtp改正期限.DataBindings.Add("Value", bs, "改正期限");
             tbx人民政府.DataBindings.Add("Text", bs, "人民政府");
             tbx上级机关.DataBindings.Add("Text", bs, "上级机关");
             tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
             tbx被检查单位负责人签名.DataBindings.Add("Text", bs, "被检查单位负责人签名");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         public override void SaveData()
