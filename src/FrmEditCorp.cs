@@ -57,9 +57,9 @@ namespace SecAdmin
             tbx安全负责人联系电话.DataBindings.Add("Text", bs, "安全负责人联系电话");
             tbx安全负责人手机号码.DataBindings.Add("Text", bs, "安全负责人联系手机");
             tbx重大危险源值班电话.DataBindings.Add("Text", bs, "重大危险源值班电话");
-            // Format turns the cell into a string for the picker's Text. Parse turns it back to
-            // DateTime, so the column receives a date instead of text.
-            Binding bd = new Binding("Text", bs, "成立时间");
+            // The pickers are bound to Value: Mono's DateTimePicker takes Text only in its own
+            // display format. Parse turns the picker's value back to DateTime for the column.
+            Binding bd = new Binding("Value", bs, "成立时间");
             bd.Format += bd成立时间_Format;
             bd.Parse += bd成立时间_Parse;
             dtp成立时间.DataBindings.Add(bd);
@@ -92,9 +92,9 @@ namespace SecAdmin
             tbx营业范围.DataBindings.Add("Text", bs, "营业范围");
             tbx填表人.DataBindings.Add("Text", bs, "填表人");
             tbx填表人联系电话.DataBindings.Add("Text", bs, "填表人联系电话");
-            dtp填表日期.DataBindings.Add("Text", bs, "填表日期");
+            dtp填表日期.DataBindings.Add("Value", bs, "填表日期");
             tbx评价公司.DataBindings.Add("Text", bs, "评价公司");
-            dtp评价日期.DataBindings.Add("Text", bs, "评价日期");
+            dtp评价日期.DataBindings.Add("Value", bs, "评价日期");
         }
 
         private void bd成立时间_Parse(object sender, ConvertEventArgs e)
