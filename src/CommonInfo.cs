@@ -255,8 +255,8 @@ namespace SecAdmin
         //是否具备功能权限
         public static bool IsHaveFuncRight(int iFuncID)
         {
-            // A user whose 类别 contains "管理员" skips the table lookup and always has the right.
-            if(SysAdminInfo._DataSet_CurrentOrganData.Tables["人员"].Rows[0]["类别"].ToString().Contains("管理员") ) //执法机构数据管理员不需检查权限问题
+            // A logged-in user whose 类别 contains "管理员" skips the table lookup and always has the right.
+            if(SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["类别"].ToString().Contains("管理员") ) //执法机构数据管理员不需检查权限问题
             {
                 return true;
             }
