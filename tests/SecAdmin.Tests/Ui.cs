@@ -92,8 +92,10 @@ namespace SecAdmin.Tests
                     if (isBox)
                         texts.Add(MessageText(f));
                     var h = handlers.FirstOrDefault(x => x.type == (isBox ? "MessageBox" : f.GetType().Name));
+                    // Posted, so a window the handler opens is answered too (a timer does not
+                    // tick again while its handler runs).
                     if (h.handle != null)
-                        h.handle(f);
+                        f.BeginInvoke(h.handle, f);
                     else
                         f.Close();
                 }
