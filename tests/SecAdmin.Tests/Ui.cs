@@ -79,10 +79,14 @@ namespace SecAdmin.Tests
         public static List<string> Modals(Action action, params (string type, Action<Form> handle)[] handlers)
         {
             List<string> texts = new List<string>();
+            int level = ++modalLevel;
             HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                // Only the innermost watcher answers, so a nested Modals call gets its own windows.
+                if (level != modalLevel)
+                    return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (seen.Contains(f) || !f.Visible || !f.Modal)
@@ -109,9 +113,12 @@ namespace SecAdmin.Tests
             {
                 timer.Stop();
                 timer.Dispose();
+                modalLevel--;
             }
             return texts;
         }
+
+        private static int modalLevel;
 
         private static string MessageText(Form box)
         {
