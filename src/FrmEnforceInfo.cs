@@ -32,22 +32,28 @@ namespace SecAdmin
             SysAdminInfo.FillDropDownList(cbb法人代表职务, "职业");
 
             // 添加执法人员
+            // Mono's BindingSource hands its own Filter to the view it is given, which would clear
+            // the view's filter, so each BindingSource carries the filter as well.
             bs执法人4.DataSource = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["人员"], "类别='执法人员'", "", DataViewRowState.CurrentRows);
+            bs执法人4.Filter = "类别='执法人员'";
             cbb执法人4.DataSource = this.bs执法人4;
             cbb执法人4.DisplayMember = "姓名";
             cbb执法人4.ValueMember = "人员ID";
 
             bs执法人3.DataSource = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["人员"], "类别='执法人员'", "", DataViewRowState.CurrentRows);
+            bs执法人3.Filter = "类别='执法人员'";
             cbb执法人3.DataSource = this.bs执法人3;
             cbb执法人3.DisplayMember = "姓名";
             cbb执法人3.ValueMember = "人员ID";
 
             this.bs执法人2.DataSource = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["人员"], "类别='执法人员'", "", DataViewRowState.CurrentRows);
+            this.bs执法人2.Filter = "类别='执法人员'";
             cbb执法人2.DataSource = this.bs执法人2;
             cbb执法人2.DisplayMember = "姓名";
             cbb执法人2.ValueMember = "人员ID";
 
             this.bs执法人1.DataSource = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["人员"], "类别='执法人员'", "", DataViewRowState.CurrentRows);
+            this.bs执法人1.Filter = "类别='执法人员'";
             cbb执法人1.DataSource = this.bs执法人1;
             cbb执法人1.DisplayMember = "姓名";
             cbb执法人1.ValueMember = "人员ID";
@@ -119,7 +125,9 @@ namespace SecAdmin
             this.cbb执法人4.DataBindings.Add("Text", bs案件, "执法人4姓名");
             this.tbx执法人4证件号.DataBindings.Add("Text", bs案件, "执法人4证件号");
 
-            this.dtp立案日期和时间.DataBindings.Add("Text", bs案件, "立案日期");
+            // Value, not Text: Mono's DateTimePicker parses Text only in its own display format,
+            // so a Text binding to the date column throws.
+            this.dtp立案日期和时间.DataBindings.Add("Value", bs案件, "立案日期");
 
             this.tbx违法行为.DataBindings.Add("Text", bs案件, "违法行为");
             this.tbx违法行为.DataBindings.Add("Tag", bs案件, "违法行为ID");
@@ -194,6 +202,7 @@ namespace SecAdmin
 
             try
             {
+                WriteControlsToRow();
                 DataRowView drv = (DataRowView)bs案件.Current;
 
                 // A case number is issued only when 序数 is blank. The counter key is built from
@@ -231,12 +240,27 @@ namespace SecAdmin
         }
 
         /// <summary>
+        /// Writes the visible controls into the current row. Mono's EndEdit does not (values set
+        /// by code, such as the chosen violation, never pass a Validating event); validating the
+        /// controls does. The row is put in edit first, or each written column would reload the
+        /// other controls from the row. The hidden tab's controls share the party columns.
+        /// </summary>
+        private void WriteControlsToRow()
+        {
+            ((DataRowView)bs案件.Current).BeginEdit();
+            this.ValidateChildren(ValidationConstraints.Visible);
+        }
+
+        /// <summary>
         /// 关闭结束
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void btnCancel_Click(object sender, EventArgs e)
         {
+            // The button has no DialogResult: under Mono that closes the form at once (FormClosing
+            // rejects the changes) and this Close then validates the controls, which writes the
+            // edits back into the row. Close alone validates first and rejects after.
             this.Close();
         }
 
@@ -288,6 +312,9 @@ namespace SecAdmin
             frmPunish.处罚决定 = drv["处罚决定"].ToString();
             if (frmPunish.ShowDialog() == DialogResult.OK)
             {
+                // ResetBindings below reloads every control from the row, so the controls' values
+                // go to the row first.
+                WriteControlsToRow();
                 drv["处罚代码"] = frmPunish.处罚代码;
                 drv["应罚金额"] = frmPunish.应罚金额;
                 drv["减免金额"] = frmPunish.减免金额;
