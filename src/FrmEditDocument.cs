@@ -1,0 +1,113 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace SecAdmin
+{
+    public partial class FrmEditDocument : Form
+    {
+        /// <summary>
+        /// 文书ID（执法文书类型的值），决定打开哪一种文书
+        /// </summary>
+        public int FunctionID;
+
+        private BindingSource bs案件;
+        private BaseEnforceInfo ucDocument;
+
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        /// <param name="srcbd">案件列表的数据绑定，其当前行即要编辑文书的案件</param>
+        public FrmEditDocument(BindingSource srcbd)
+        {
+            InitializeComponent();
+
+            this.bs案件 = srcbd;
+        }
+
+        /// <summary>
+        /// 按文书模板创建文书控件，并显示当前案件的文书
+        /// </summary>
+        private void FrmEditDocument_Load(object sender, EventArgs e)
+        {
+            // 先按本机构的文书格式查找文书模板，找不到再按国家安全监管总局的格式查找。
+            DataRow[] drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + FunctionID.ToString()
+                            + " AND 文书格式 = '" + SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["文书格式"].ToString() + "'");
+            if (drs.Length == 0)
+            {
+                drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + FunctionID.ToString()
+                            + " AND 文书格式 = '" + 执法文书系统文书格式.国家安全监管总局.ToString() + "'");
+            }
+            if (drs.Length == 0)
+            {
+                MessageBox.Show("查找文书模板出错：没有找到" + this.Text + "的文书模板！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.BeginInvoke(new MethodInvoker(this.Close));
+                return;
+            }
+
+            string da = drs[0]["文书类名"].ToString();
+            Type ty = Type.GetType(da);
+            Assembly objAssembly = Assembly.GetAssembly(ty);
+
+            ucDocument = (BaseEnforceInfo)objAssembly.CreateInstance(da);
+            ucDocument.bs案件 = this.bs案件;
+            this.pnlDocument.Controls.Add(ucDocument);
+
+            ucDocument.InitControls();
+            ucDocument.ShowData();
+        }
+
+        /// <summary>
+        /// 保存：有修改权限的用户可以保存；仅有创建权限的用户只能保存尚未存盘的新文书
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (!ucDocument.CanEdit() && !(ucDocument.CanCreate() && IsNewDocument(ucDocument)))
+            {
+                MessageBox.Show("用户不具备修改本文书的权限！若您需要此权限，请联系系统管理员为您分配！", "权限不足", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            ucDocument.SaveData();
+        }
+
+        /// <summary>
+        /// 文书控件绑定的文书行尚未存盘（ShowData 新建的行）时，即为新文书
+        /// </summary>
+        private bool IsNewDocument(Control ctrlParent)
+        {
+            foreach (Control ctrl in ctrlParent.Controls)
+            {
+                foreach (Binding bd in ctrl.DataBindings)
+                {
+                    if (IsNewRow(bd.BindingManagerBase)) return true;
+                }
+                if (ctrl is DataGridView && ((DataGridView)ctrl).DataSource != null && IsNewRow(ctrl.BindingContext[((DataGridView)ctrl).DataSource]))
+                    return true;
+                if (IsNewDocument(ctrl)) return true;
+            }
+            return false;
+        }
+
+        private bool IsNewRow(BindingManagerBase bm)
+        {
+            DataRowView drv = (bm.Position < 0) ? null : bm.Current as DataRowView;
+            return drv != null && drv.Row.RowState == DataRowState.Added;
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            ucDocument.PrintOnBlankPaper();
+        }
+
+        private void btnPrintWithTemplate_Click(object sender, EventArgs e)
+        {
+            ucDocument.PrintWithTemplate();
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
