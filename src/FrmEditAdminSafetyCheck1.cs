@@ -12,24 +12,24 @@ namespace SecAdmin
         private ToolStrip toolStrip1;
         private BindingSource bs企业;
         private Label label7;
-        private ToolStripButton btnAdd;
+        protected ToolStripButton btnAdd;
         private ToolStripButton btnOK;
         private ToolStripButton btnCancel;
         private ToolStripSeparator toolStripSeparator3;
         private Label label4;
         private Label label5;
         private Label label6;
-        private GroupBox groupBox1;
-        private DataGridView dgvList;
+        protected GroupBox groupBox1;
+        protected DataGridView dgvList;
         private BindingSource bs政府部门安全检查;
-        private BindingSource bs检查清单;
+        protected BindingSource bs检查清单;
         private baseComboBox cbb执法机构;
         private baseComboBox cbb企业名称;
         private baseTextBox tbx专家签字;
         private DateTimePicker dtp填表日期;
         private DataGridViewTextBoxColumn 检查内容;
-        private DataGridViewCheckBoxColumn 是否检查;
-        private DataGridViewTextBoxColumn 隐患情况;
+        protected DataGridViewCheckBoxColumn 是否检查;
+        protected DataGridViewTextBoxColumn 隐患情况;
         private System.ComponentModel.IContainer components = null;
 
         public FrmEditAdminSafetyCheck1(BindingSource srcbd)
