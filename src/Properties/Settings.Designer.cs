@@ -34,12 +34,11 @@ namespace SecAdmin.Properties
             set { this["Password"] = value; }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:5080/SecAdmin/")]
         public string ServerUrl
         {
             get { return ((string)(this["ServerUrl"])); }
-            set { this["ServerUrl"] = value; }
         }
     }
 }

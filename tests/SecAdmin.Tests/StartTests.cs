@@ -10,7 +10,7 @@ namespace SecAdmin.Tests
     {
         private static (DialogResult, System.Collections.Generic.List<string>) LoginWith(string name, string password, bool autoLogin = false)
         {
-            SecAdmin.Properties.Settings.Default.ServerUrl = Ui.ServerUrl;
+            SecAdmin.Properties.Settings.Default["ServerUrl"] = Ui.ServerUrl;
             using (FrmLogin f = new FrmLogin())
             {
                 f.Show();

@@ -35,7 +35,7 @@ namespace SecAdmin.Tests
 
         public static void Login(string strUserName = "admin", string strPassword = "000000")
         {
-            SecAdmin.Properties.Settings.Default.ServerUrl = ServerUrl;
+            SecAdmin.Properties.Settings.Default["ServerUrl"] = ServerUrl;
             Assert.True(FrmLogin.Login(strUserName, strPassword));
         }
 
