@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -63,41 +64,63 @@ namespace SecAdmin
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (!ucDocument.CanEdit() && !(ucDocument.CanCreate() && IsNewDocument(ucDocument)))
+            if (!ucDocument.CanEdit() && !(ucDocument.CanCreate() && IsNewDocument()))
             {
                 MessageBox.Show("用户不具备修改本文书的权限！若您需要此权限，请联系系统管理员为您分配！", "权限不足", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+
+            // 工具栏按钮不取得焦点，正在编辑的输入控件未经验证：先把它的内容写入文书数据
+            if (ucDocument.ActiveControl != null)
+            {
+                foreach (Binding bd in ucDocument.ActiveControl.DataBindings)
+                {
+                    if (bd.DataSourceUpdateMode != DataSourceUpdateMode.Never) bd.WriteValue();
+                }
+            }
             ucDocument.SaveData();
+        }
+
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            // 已写入、但所在行尚未结束编辑的修改，也要算作未保存的修改
+            foreach (BindingManagerBase bm in GetBindingManagers(ucDocument))
+            {
+                bm.EndCurrentEdit();
+            }
+            ucDocument.PrintOnBlankPaper();
         }
 
         /// <summary>
         /// 文书控件绑定的文书行尚未存盘（ShowData 新建的行）时，即为新文书
         /// </summary>
-        private bool IsNewDocument(Control ctrlParent)
+        private bool IsNewDocument()
         {
-            foreach (Control ctrl in ctrlParent.Controls)
+            foreach (BindingManagerBase bm in GetBindingManagers(ucDocument))
             {
-                foreach (Binding bd in ctrl.DataBindings)
-                {
-                    if (IsNewRow(bd.BindingManagerBase)) return true;
-                }
-                if (ctrl is DataGridView && ((DataGridView)ctrl).DataSource != null && IsNewRow(ctrl.BindingContext[((DataGridView)ctrl).DataSource]))
-                    return true;
-                if (IsNewDocument(ctrl)) return true;
+                DataRowView drv = (bm.Position < 0) ? null : bm.Current as DataRowView;
+                if (drv != null && drv.Row.RowState == DataRowState.Added) return true;
             }
             return false;
         }
 
-        private bool IsNewRow(BindingManagerBase bm)
+        /// <summary>
+        /// 文书控件中各绑定（含表格）所用的数据管理器
+        /// </summary>
+        private List<BindingManagerBase> GetBindingManagers(Control ctrlParent)
         {
-            DataRowView drv = (bm.Position < 0) ? null : bm.Current as DataRowView;
-            return drv != null && drv.Row.RowState == DataRowState.Added;
-        }
-
-        private void btnPrint_Click(object sender, EventArgs e)
-        {
-            ucDocument.PrintOnBlankPaper();
+            List<BindingManagerBase> list = new List<BindingManagerBase>();
+            foreach (Control ctrl in ctrlParent.Controls)
+            {
+                foreach (Binding bd in ctrl.DataBindings)
+                {
+                    if (!list.Contains(bd.BindingManagerBase)) list.Add(bd.BindingManagerBase);
+                }
+                if (ctrl is DataGridView && ((DataGridView)ctrl).DataSource != null)
+                    list.Add(ctrl.BindingContext[((DataGridView)ctrl).DataSource]);
+                list.AddRange(GetBindingManagers(ctrl));
+            }
+            return list;
         }
 
         private void btnPrintWithTemplate_Click(object sender, EventArgs e)

@@ -153,16 +153,16 @@ namespace SecAdmin
             lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
             this.cbb案由.DataBindings.Add("Text", this.bs, "案由");
             this.cbb案件来源.DataBindings.Add("Text", this.bs, "案件来源");
-            this.dtp时间.DataBindings.Add("Text", this.bs, "时间");
+            this.dtp时间.DataBindings.Add("Value", this.bs, "时间");
             this.rtb案件基本情况.DataBindings.Add("Text", this.bs, "案件基本情况");
             this.tbx承办人意见.DataBindings.Add("Text", this.bs, "承办人意见");
-            this.dtp承办人签名时间.DataBindings.Add("Text", this.bs, "承办人签名日期");
+            this.dtp承办人签名时间.DataBindings.Add("Value", this.bs, "承办人签名日期");
             this.tbx审核意见.DataBindings.Add("Text", this.bs, "审核意见");
             this.tbx审核人签名.DataBindings.Add("Text", this.bs, "审核人签名");
-            this.dtp审核人签名日期.DataBindings.Add("Text", this.bs, "审核人签名日期");
+            this.dtp审核人签名日期.DataBindings.Add("Value", this.bs, "审核人签名日期");
             this.tbx审批意见.DataBindings.Add("Text", this.bs, "审批意见");
             this.tbx审批人签名.DataBindings.Add("Text", this.bs, "审批人签名");
-            this.dtp审批人签名日期.DataBindings.Add("Text", this.bs, "审批人签名日期");
+            this.dtp审批人签名日期.DataBindings.Add("Value", this.bs, "审批人签名日期");
         }
 
 

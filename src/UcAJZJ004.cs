@@ -176,8 +176,8 @@ namespace SecAdmin
             // makes WinForms reject the duplicate binding for the same property.
             this.bs.DataSource = dt;
             this.lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
-            this.dtp勘验起始时间.DataBindings.Add("Text", bs, "起始时间");
-            this.dtp勘验截止时间.DataBindings.Add("Text", bs, "截止时间");
+            this.dtp勘验起始时间.DataBindings.Add("Value", bs, "起始时间");
+            this.dtp勘验截止时间.DataBindings.Add("Value", bs, "截止时间");
             this.cbb勘验场所.DataBindings.Add("Text", bs, "勘验场所");
             this.cbb天气情况.DataBindings.Add("Text", bs, "天气情况");
             this.cbb勘验人1.DataBindings.Add("Text", bs, "勘验人1");

@@ -208,8 +208,8 @@ namespace SecAdmin
             tbx邮编.DataBindings.Add("Text", bs, "邮编");
             // The end-time picker shows only day, hour and minute. Printing also takes only those
             // three parts of 截止时间, so the end is assumed to share the start's year and month.
-            dtp起始时间.DataBindings.Add("Text", bs, "起始时间");
-            dtp截止时间.DataBindings.Add("Text", bs, "截止时间");
+            dtp起始时间.DataBindings.Add("Value", bs, "起始时间");
+            dtp截止时间.DataBindings.Add("Value", bs, "截止时间");
             tbx抽样地点.DataBindings.Add("Text", bs, "抽样地点");
             tbx序号1.DataBindings.Add("Text", bs, "序号1");
             tbx证据物品名称1.DataBindings.Add("Text", bs, "证据物品名称1");
@@ -247,7 +247,7 @@ namespace SecAdmin
             tbx证据物品名称9.DataBindings.Add("Text", bs, "证据物品名称9");
             tbx规格及批号9.DataBindings.Add("Text", bs, "规格及批号9");
             tbx数量9.DataBindings.Add("Text", bs, "数量9");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         public override void SaveData()

@@ -65,13 +65,13 @@ namespace SecAdmin {
             tbx保存方式.DataBindings.Add("Text", bs, "保存方式");
             tbx承办人意见.DataBindings.Add("Text", bs, "承办人意见");
             lbl承办人签名.DataBindings.Add("Text", bs, "承办人签名");
-            dtp承办人签名时间.DataBindings.Add("Text", bs, "承办人签名日期");
+            dtp承办人签名时间.DataBindings.Add("Value", bs, "承办人签名日期");
             tbx审核意见.DataBindings.Add("Text", bs, "审核意见");
             tbx审核人签名.DataBindings.Add("Text", bs, "审核人签名");
-            dtp审核人签名日期.DataBindings.Add("Text", bs, "审核人签名日期");
+            dtp审核人签名日期.DataBindings.Add("Value", bs, "审核人签名日期");
             tbx审批意见.DataBindings.Add("Text", bs, "审批意见");
             tbx审批人签名.DataBindings.Add("Text", bs, "审批人签名");
-            dtp审批人签名日期.DataBindings.Add("Text", bs, "审批人签名日期");
+            dtp审批人签名日期.DataBindings.Add("Value", bs, "审批人签名日期");
         }
 
         public override void SaveData() {

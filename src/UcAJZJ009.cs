@@ -116,14 +116,14 @@ namespace SecAdmin
             bs.DataSource = dt;
             lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
 
-            dtp先行登记保存日期.DataBindings.Add("Text", bs, "先行登记保存日期");
+            dtp先行登记保存日期.DataBindings.Add("Value", bs, "先行登记保存日期");
             rtb先行登记保存物品.DataBindings.Add("Text", bs, "先行登记保存物品");
             tbx先行登记保存证据通知书文号.DataBindings.Add("Text", bs, "先行登记保存证据通知书文号");
             rtb处理决定.DataBindings.Add("Text", bs, "处理决定");
             tbx人民政府.DataBindings.Add("Text", bs, "人民政府");
             tbx上级机关.DataBindings.Add("Text", bs, "上级机关");
             tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         /// <summary>

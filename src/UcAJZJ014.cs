@@ -95,7 +95,7 @@ namespace SecAdmin
             tbx人民政府.DataBindings.Add("Text", bs, "人民政府");
             tbx上级机关.DataBindings.Add("Text", bs, "上级机关");
             tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         /// <summary>

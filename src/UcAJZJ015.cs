@@ -178,8 +178,8 @@ namespace SecAdmin
 
             rtb鉴定要求.DataBindings.Add("Text", bs, "鉴定要求");
 
-            dtp提交结果日期.DataBindings.Add("Text", bs, "提交结果日期");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp提交结果日期.DataBindings.Add("Value", bs, "提交结果日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
 

@@ -74,7 +74,7 @@ namespace SecAdmin
             this.tbx邮编.DataBindings.Add("Text", this.bs, "邮编");
             this.tbx联系人.DataBindings.Add("Text", this.bs, "联系人");
             this.tbx联系电话.DataBindings.Add("Text", this.bs, "联系电话");
-            this.dtp日期.DataBindings.Add("Text", this.bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", this.bs, "日期");
         }
 
         public override void SaveData()

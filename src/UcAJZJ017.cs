@@ -124,8 +124,8 @@ namespace SecAdmin
             }
 
             this.bs.DataSource = this.dt;
-            this.dtp起始时间.DataBindings.Add("Text", this.bs, "起始时间");
-            this.dtp截止时间.DataBindings.Add("Text", this.bs, "截止时间");
+            this.dtp起始时间.DataBindings.Add("Value", this.bs, "起始时间");
+            this.dtp截止时间.DataBindings.Add("Value", this.bs, "截止时间");
             this.cbb地点.DataBindings.Add("Text", this.bs, "地点");
             this.tbx陈述申辩人.DataBindings.Add("Text", this.bs, "陈述申辩人");
             this.cbb性别.DataBindings.Add("Text", this.bs, "性别");
@@ -141,7 +141,7 @@ namespace SecAdmin
             this.lbl陈述申辩人签名.DataBindings.Add("Text", this.bs, "陈述申辩人",  true, DataSourceUpdateMode.Never);
             this.lbl承办人签名.DataBindings.Add("Text", this.bs, "承办人", true, DataSourceUpdateMode.Never);
             this.lbl记录人签名.DataBindings.Add("Text", this.bs, "记录人", true, DataSourceUpdateMode.Never);
-            this.dtp日期.DataBindings.Add("Text", this.bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", this.bs, "日期");
         }
 
         public override void SaveData()

@@ -105,7 +105,7 @@ namespace SecAdmin
             tbx邮编.DataBindings.Add("Text", bs, "邮编");
             tbx联系人.DataBindings.Add("Text", bs, "联系人");
             tbx联系电话.DataBindings.Add("Text", bs, "联系电话");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         public override void SaveData()

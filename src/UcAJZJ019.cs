@@ -72,7 +72,7 @@ namespace SecAdmin
             bs.DataSource = dt;
 
             lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
-            dtp听证会开始时间.DataBindings.Add("Text", bs, "听证会开始时间");
+            dtp听证会开始时间.DataBindings.Add("Value", bs, "听证会开始时间");
             cbb听证会地点.DataBindings.Add("Text", bs, "听证会地点");
 
             // Both radio buttons bind to the same 是否公开 text column. Each binding converts between
@@ -99,7 +99,7 @@ namespace SecAdmin
             tbx邮编.DataBindings.Add("Text", bs, "邮编");
             tbx联系人.DataBindings.Add("Text", bs, "联系人");
             tbx联系电话.DataBindings.Add("Text", bs, "联系电话");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         private void bd不公开_Parse(object sender, ConvertEventArgs e)

@@ -137,8 +137,8 @@ namespace SecAdmin
             // They change only through the prefill in ShowData.
             this.lbl主持听证机关.DataBindings.Add("Text", this.bs, "主持听证机关", true, DataSourceUpdateMode.Never);
             this.lbl听证地点.DataBindings.Add("Text", this.bs, "听证地点", true, DataSourceUpdateMode.Never);
-            this.dtp听证起始时间.DataBindings.Add("Text", this.bs, "听证起始时间");
-            this.dtp听证截止时间.DataBindings.Add("Text", this.bs, "听证截止时间");
+            this.dtp听证起始时间.DataBindings.Add("Value", this.bs, "听证起始时间");
+            this.dtp听证截止时间.DataBindings.Add("Value", this.bs, "听证截止时间");
             this.lbl主持人.DataBindings.Add("Text", this.bs, "主持人", true, DataSourceUpdateMode.Never);
             this.lbl听证员.DataBindings.Add("Text", this.bs, "听证员", true, DataSourceUpdateMode.Never);
             this.lbl书记员.DataBindings.Add("Text", this.bs, "书记员", true, DataSourceUpdateMode.Never);
@@ -161,7 +161,7 @@ namespace SecAdmin
             this.tbx第三人.DataBindings.Add("Text", this.bs, "第三人");
             this.tbx其他参与人员.DataBindings.Add("Text", this.bs, "其他参与人员");
             this.rtb听证记录.DataBindings.Add("Text", this.bs, "听证记录");
-            this.dtp日期.DataBindings.Add("Text", this.bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", this.bs, "日期");
         }
 
         /// <summary>

@@ -101,11 +101,11 @@ namespace SecAdmin
             
             tbx审核意见.DataBindings.Add("Text", bs, "听证主持人意见");
             tbx审核人签名.DataBindings.Add("Text", bs, "听证主持人签名");
-            dtp审核人签名日期.DataBindings.Add("Text", bs, "听证主持人签名日期");
+            dtp审核人签名日期.DataBindings.Add("Value", bs, "听证主持人签名日期");
 
             tbx审批意见.DataBindings.Add("Text", bs, "负责人审核意见");
             tbx审批人签名.DataBindings.Add("Text", bs, "负责人签名");
-            dtp审批人签名日期.DataBindings.Add("Text", bs, "负责人签名日期");
+            dtp审批人签名日期.DataBindings.Add("Value", bs, "负责人签名日期");
         }
 
         public override void SaveData()

@@ -503,7 +503,6 @@ namespace SecAdmin
             // tbx承办人签名
             // 
             this.tbx承办人签名.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx承办人签名.ContextMenuStrip = this.Menu审核人签名;
             this.tbx承办人签名.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx承办人签名.Location = new System.Drawing.Point(521, 488);
             this.tbx承办人签名.MaxLength = 10;

@@ -125,15 +125,15 @@ namespace SecAdmin
 
           this.tbx承办人意见.DataBindings.Add("Text", this.bs, "承办人意见");
           this.tbx承办人签名.DataBindings.Add("Text", this.bs, "承办人签名");
-          this.dtp承办人签名时间.DataBindings.Add("Text", this.bs, "承办人签名时间");
+          this.dtp承办人签名时间.DataBindings.Add("Value", this.bs, "承办人签名时间");
 
           this.tbx审核意见.DataBindings.Add("Text", this.bs, "审核意见");
           this.tbx审核人签名.DataBindings.Add("Text", this.bs, "审核人签名");
-          this.dtp审核人签名日期.DataBindings.Add("Text", this.bs, "审核人签名日期");
+          this.dtp审核人签名日期.DataBindings.Add("Value", this.bs, "审核人签名日期");
 
           this.tbx审批意见.DataBindings.Add("Text", this.bs, "审批意见");
           this.tbx审批人签名.DataBindings.Add("Text", this.bs, "审批人签名");
-          this.dtp审批人签名日期.DataBindings.Add("Text", this.bs, "审批人签名日期");
+          this.dtp审批人签名日期.DataBindings.Add("Value", this.bs, "审批人签名日期");
         }
 
         /// <summary>

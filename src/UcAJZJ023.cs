@@ -95,8 +95,8 @@ namespace SecAdmin
             bs.DataSource = dt;
             // DataBindings.Add throws if the same property is bound twice, so ShowData must run
             // only once per control instance.
-            dtp讨论起始时间.DataBindings.Add("Text", bs, "讨论起始时间");
-            dtp讨论截止时间.DataBindings.Add("Text", bs, "讨论截止时间");
+            dtp讨论起始时间.DataBindings.Add("Value", bs, "讨论起始时间");
+            dtp讨论截止时间.DataBindings.Add("Value", bs, "讨论截止时间");
             cbb讨论地点.DataBindings.Add("Text", bs, "讨论地点");
             tbx主持人.DataBindings.Add("Text", bs, "主持人");
             tbx汇报人.DataBindings.Add("Text", bs, "汇报人");

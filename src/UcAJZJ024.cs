@@ -176,7 +176,7 @@ namespace SecAdmin
             this.tbx上级机关.DataBindings.Add("Text", bs, "上级机关");
             this.tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
             this.tbx当事人签名.DataBindings.Add("Text", bs, "当事人签名");
-            dtp日期.DataBindings.Add("Text", bs, "日期");
+            dtp日期.DataBindings.Add("Value", bs, "日期");
         }
 
         private void bd非当场_Parse(object sender, ConvertEventArgs e)

@@ -114,7 +114,7 @@ namespace SecAdmin
             tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
 
             tbx当事人签名.DataBindings.Add("Text", bs, "当事人签名");
-            dtp日期.DataBindings.Add("Text", this.bs, "日期");
+            dtp日期.DataBindings.Add("Value", this.bs, "日期");
         }
 
         void bd非当场_Parse(object sender, ConvertEventArgs e)

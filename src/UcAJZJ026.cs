@@ -98,7 +98,7 @@ namespace SecAdmin
             this.tbx人民政府.DataBindings.Add("Text", bs, "人民政府");
             this.tbx上级机关.DataBindings.Add("Text", bs, "上级机关");
             this.tbx人民法院.DataBindings.Add("Text", bs, "人民法院");
-            this.dtp日期.DataBindings.Add("Text", bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", bs, "日期");
             #endregion //绑定文书其他内容
         }
 

@@ -85,7 +85,7 @@ namespace SecAdmin
             this.tbx人民政府.DataBindings.Add("Text", this.bs, "人民政府");
             this.tbx上级机关.DataBindings.Add("Text", this.bs, "上级机关");
             this.tbx人民法院.DataBindings.Add("Text", this.bs, "人民法院");
-            this.dtp日期.DataBindings.Add("Text", this.bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", this.bs, "日期");
         }
 
 

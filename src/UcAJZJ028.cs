@@ -107,7 +107,7 @@ namespace SecAdmin
             bdTime.Parse += new ConvertEventHandler(bd日期_Parse);
             this.lbl缴款截止日期.DataBindings.Add(bdTime);
             this.lbl缴款银行及账号.DataBindings.Add("Text", bs, "缴款银行及账号");
-            this.dtp日期.DataBindings.Add("Text", bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", bs, "日期");
         }
         void bd日期_Parse(object sender, ConvertEventArgs e)
         {

@@ -322,7 +322,6 @@ namespace SecAdmin
             // tbx承办人意见
             // 
             this.tbx承办人意见.BackColor = System.Drawing.SystemColors.Window;
-            this.tbx承办人意见.ContextMenuStrip = this.contextMenuStrip2;
             this.tbx承办人意见.ForeColor = System.Drawing.SystemColors.WindowText;
             this.tbx承办人意见.Location = new System.Drawing.Point(242, 393);
             this.tbx承办人意见.MaxLength = 100;

@@ -69,11 +69,12 @@ namespace SecAdmin
             }
 
             // The decision number is copied from the first row of the case's 行政处罚决定书 document,
-            // replacing the placeholder above; with no such document the placeholder stays.
+            // replacing the placeholder above; with no such document the placeholder stays. Only a
+            // different number is written, so a saved form still counts as unchanged.
             DataTable dt1 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书",
                 Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
 
-            if (dt1.Rows.Count > 0)
+            if (dt1.Rows.Count > 0 && !dt.Rows[0]["处罚决定书文号"].Equals(dt1.Rows[0]["案号"]))
             {
                 dt.Rows[0]["处罚决定书文号"] = dt1.Rows[0]["案号"];                
             }
@@ -88,13 +89,13 @@ namespace SecAdmin
             this.tbx承办人意见.DataBindings.Add("Text", this.bs, "承办人意见");
             this.lbl执法人1姓名.DataBindings.Add("Text", this.bs, "执法人1姓名", true, DataSourceUpdateMode.Never);
             this.lbl执法人2姓名.DataBindings.Add("Text", this.bs, "执法人2姓名", true, DataSourceUpdateMode.Never);
-            this.dtp承办人签名日期.DataBindings.Add("Text", this.bs, "承办人签名日期");
+            this.dtp承办人签名日期.DataBindings.Add("Value", this.bs, "承办人签名日期");
             this.tbx审核意见.DataBindings.Add("Text", this.bs, "审核意见");
             this.tbx审核人签名.DataBindings.Add("Text", this.bs, "审核人签名");
-            this.dtp审核人签名日期.DataBindings.Add("Text", this.bs, "审核人签名日期");
+            this.dtp审核人签名日期.DataBindings.Add("Value", this.bs, "审核人签名日期");
             this.tbx审批意见.DataBindings.Add("Text", this.bs, "审批意见");
             this.tbx审批人签名.DataBindings.Add("Text", this.bs, "审批人签名");
-            this.dtp审批人签名日期.DataBindings.Add("Text", this.bs, "审批人签名日期");
+            this.dtp审批人签名日期.DataBindings.Add("Value", this.bs, "审批人签名日期");
         }
 
         public override void SaveData()

@@ -112,7 +112,7 @@ namespace SecAdmin
             lbl行政处罚决定日期.DataBindings.Add(bd日期);
             lbl文号.DataBindings.Add("Text", bs, "行政处罚决定书文号");
             this.tbx附有关材料.DataBindings.Add("Text", bs, "附有关材料");
-            this.dtp日期.DataBindings.Add("Text", bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", bs, "日期");
             this.tbx联系人.DataBindings.Add("Text", bs, "联系人");
             this.tbx联系电话.DataBindings.Add("Text", bs, "联系电话");
         }

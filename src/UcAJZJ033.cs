@@ -30,6 +30,8 @@ namespace SecAdmin
         public override void ShowData()
         {
             lbl案件名称.DataBindings.Add("Text", bs案件, "案件名称", true, DataSourceUpdateMode.Never);
+            lbl执法人1姓名.DataBindings.Add("Text", bs案件, "执法人1姓名", true, DataSourceUpdateMode.Never);
+            lbl执法人2姓名.DataBindings.Add("Text", bs案件, "执法人2姓名", true, DataSourceUpdateMode.Never);
             Binding bd单位 = new Binding("Text", bs案件, "当事人", true, DataSourceUpdateMode.Never);
             bd单位.Format += new ConvertEventHandler(bd单位_Format);
             lbl被处罚单位.DataBindings.Add(bd单位);
@@ -96,13 +98,13 @@ namespace SecAdmin
             lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
             rtb处理结果.DataBindings.Add("Text", bs, "处理结果");
             tbx执行情况.DataBindings.Add("Text", bs, "执行情况");
-            dtp承办人签名日期.DataBindings.Add("Text", bs, "承办人签名日期");
+            dtp承办人签名日期.DataBindings.Add("Value", bs, "承办人签名日期");
             tbx审核意见.DataBindings.Add("Text", bs, "审核意见");
             tbx审核人签名.DataBindings.Add("Text", bs, "审核人签名");
-            dtp审核人签名日期.DataBindings.Add("Text", bs, "审核人签名日期");
+            dtp审核人签名日期.DataBindings.Add("Value", bs, "审核人签名日期");
             tbx审批意见.DataBindings.Add("Text", bs, "审批意见");
             tbx审批人签名.DataBindings.Add("Text", bs, "审批人签名");
-            dtp审批人签名日期.DataBindings.Add("Text", bs, "审批人签名日期");
+            dtp审批人签名日期.DataBindings.Add("Value", bs, "审批人签名日期");
         }
 
         private void bd个人_Format(object sender, ConvertEventArgs e)

@@ -66,13 +66,13 @@ namespace SecAdmin
             this.tbx案情简介.DataBindings.Add("Text", bs, "案情简介");
             this.tbx移送理由.DataBindings.Add("Text", bs, "移送理由");
             this.tbx承办人员拟办意见.DataBindings.Add("Text", bs, "承办人员拟办意见");
-            this.dtp承办人签名日期.DataBindings.Add("Text", bs, "承办人签名日期");
+            this.dtp承办人签名日期.DataBindings.Add("Value", bs, "承办人签名日期");
             this.tbx审核意见.DataBindings.Add("Text", bs, "审核意见");
             this.tbx审核人签名.DataBindings.Add("Text", bs, "审核人签名");
-            this.dtp审核人签名日期.DataBindings.Add("Text", bs, "审核人签名日期");
+            this.dtp审核人签名日期.DataBindings.Add("Value", bs, "审核人签名日期");
             this.tbx审批意见.DataBindings.Add("Text", bs, "审批意见");
             this.tbx审批人签名.DataBindings.Add("Text", bs, "审批人签名");
-            this.dtp审批人签名日期.DataBindings.Add("Text", bs,"审批人签名日期");
+            this.dtp审批人签名日期.DataBindings.Add("Value", bs,"审批人签名日期");
         }
         public override void SaveData()
         {

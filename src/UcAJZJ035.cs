@@ -77,7 +77,7 @@ namespace SecAdmin {
 
             // Case fields are for display only; DataSourceUpdateMode.Never keeps edits here out of
             // bs案件.
-            this.lbl案件名称.DataBindings.Add("Text", this.bs案件, "当事人", true, DataSourceUpdateMode.Never);
+            this.lbl案件名称.DataBindings.Add("Text", this.bs案件, "案件名称", true, DataSourceUpdateMode.Never);
             this.lbl立案日期.DataBindings.Add("Text", this.bs案件, "立案日期", true, DataSourceUpdateMode.Never);
             this.tbx执法机构.DataBindings.Add("Text", this.bs案件, "执法机构", true, DataSourceUpdateMode.Never);
 
@@ -120,7 +120,7 @@ namespace SecAdmin {
             this.tbx附该案件有关材料.DataBindings.Add("Text", this.bs, "附该案件有关材料");
             this.nud份.DataBindings.Add("Value", this.bs, "份");
             this.nud页.DataBindings.Add("Value", this.bs, "页");
-            this.dtp日期.DataBindings.Add("Text", this.bs, "日期");
+            this.dtp日期.DataBindings.Add("Value", this.bs, "日期");
 
         }
 

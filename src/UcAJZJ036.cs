@@ -57,7 +57,7 @@ namespace SecAdmin
             lbl案号.DataBindings.Add("Text", bs, "案号", true, DataSourceUpdateMode.Never);
             rtb案由.DataBindings.Add("Text", bs, "案由");
             rtb处理结果.DataBindings.Add("Text", bs, "处理结果");
-            dtp归档日期.DataBindings.Add("Text", bs, "归档日期");
+            dtp归档日期.DataBindings.Add("Value", bs, "归档日期");
             tbx归档号.DataBindings.Add("Text", bs, "归档号");
             tbx保存期限.DataBindings.Add("Text", bs, "保存期限");
         }

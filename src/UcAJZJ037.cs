@@ -496,7 +496,7 @@ namespace SecAdmin
 
 
             DataRow[] drs1;
-            foreach (DataRow dr2 in dt.Rows)
+            foreach (DataRow dr2 in dt.Select())
             {
                 // 文书ID 0 marks a custom entry, which has no system template to print.
                 if (dr2["文书ID"].ToString()=="0")
