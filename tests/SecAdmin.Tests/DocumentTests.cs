@@ -135,5 +135,170 @@ namespace SecAdmin.Tests
         [Fact] public void Doc034_案件移送审批表() => Document(34, NewCase(1), "tbx受移送机关", "必须填写受移送机关！", 3, "受移送机关", "案情简介", "移送理由", "承办人员拟办意见");
         [Fact] public void Doc035_案件移送书() => Document(35, NewCase(1), "tbx受移送机关", "必须填写受移送机关！", 3, "受移送机关", "案情简介", "移送依据");
         [Fact] public void Doc036_案卷首页() => Document(36, NewCase(1), "rtb案由", "必须填写案由！", 5, "处理结果");
+
+        /// <summary>罚款催缴通知书 needs the case's 行政处罚决定书; only its date is edited.</summary>
+        [Fact]
+        public void Doc028_罚款催缴通知书()
+        {
+            FrmEditDocument f = null;
+            Assert.Equal(new[] { "你尚未制作行政处罚决定书，因此不能制作本文书！" }, Ui.Modals(() => f = Open(28, NewCase(1))));
+            f.Close();
+            BindingSource bs = NewCase(1, true);
+            f = Open(28, bs);
+            Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(f, "btnPrint")));
+            DateTimePicker dtp = (DateTimePicker)Find(f, "dtp日期");
+            dtp.Focus();
+            dtp.Value = new DateTime(2024, 6, 18);
+            Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            f.Close();
+
+            f = Open(28, bs);
+            Assert.Equal(new DateTime(2024, 6, 18), ((DateTimePicker)Find(f, "dtp日期")).Value.Date);
+            string printed = Ui.Printed(() => Assert.Empty(Ui.Modals(() => Ui.Click(f, "btnPrint"))));
+            f.Close();
+            Assert.Contains("P7: (示)安监管罚〔2024〕9号\n", printed);
+            Assert.Contains("P12: 二〇二四年六月十八日\n", printed);
+        }
+
+        /// <summary>
+        /// 卷内目录: built from the seeded 范文 on opening; saved; printed through Excel; 查看 opens
+        /// the entry's document; rebuilt and, unsaved, 批量打印 prints each listed system document.
+        /// </summary>
+        [Fact]
+        public void Doc037_卷内目录()
+        {
+            BindingSource bs = NewCase(1);
+            FrmEditDocument f16 = Open(16, bs);
+            Ui.Modals(() => Ui.Click(f16, "btnSave"));
+            f16.Close();
+            FrmEditDocument f = null;
+            Assert.Empty(Ui.Modals(() => f = Open(37, bs)));
+            BaseEnforceInfo uc = Ui.Get<BaseEnforceInfo>(f, "ucDocument");
+            DataGridView dgv = Ui.Get<DataGridView>(uc, "dgvList");
+            Assert.Equal(new object[] { "立案审批表", "行政处罚告知书", "现场照片" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+
+            Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(f, "btnPrint")));
+            Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            string printed = Ui.Printed(() => Assert.Empty(Ui.Modals(() => Ui.Click(f, "btnPrint"))));
+            Assert.Contains("4: A=2 | B=行政处罚告知书 | C=2024年03月05日 | D=2 | E=\n", printed);
+
+            dgv.CurrentCell = dgv.Rows[1].Cells[1];
+            string viewed = null;
+            Ui.Modals(() => Ui.Click(uc, "btnView"), ("FrmEditDocument", d => { viewed = d.Text + Ui.Get<BaseEnforceInfo>(d, "ucDocument").GetType().Name; d.Close(); }));
+            Assert.Equal("行政处罚告知书UcAJZJ016", viewed);
+
+            (string, Action<Form>) yes = ("MessageBox", b => { if (b.Text == "请确认") b.DialogResult = DialogResult.Yes; else b.Close(); });
+            Assert.Equal(new[] { "请您确认是否要重新生成卷内目录？", "已重新生成卷内目录！" }, Ui.Modals(() => Ui.Click(uc, "btnAutoCalc"), yes));
+            List<string> boxes = null;
+            printed = Ui.Printed(() => boxes = Ui.Modals(() => Ui.Click(uc, "btnBatchPrint"), yes));
+            f.Close();
+            Assert.Equal(2, boxes.Count);
+            Assert.Equal("请先保存、再打印！", boxes[1]);
+            Assert.Contains("==== 016_行政处罚告知书.docx ====", printed);
+        }
+
+        [Fact]
+        public void Labels_ShowTheirCaseColumns()
+        {
+            BindingSource bs = NewCase(1);
+            FrmEditDocument f = Open(33, bs);
+            Assert.Equal("张伟 李强", Find(f, "lbl执法人1姓名").Text + " " + Find(f, "lbl执法人2姓名").Text);
+            f.Close();
+            f = Open(35, bs);
+            Assert.Equal(((DataRowView)bs.Current)["案件名称"], Find(f, "lbl案件名称").Text);
+            f.Close();
+        }
+
+        [Fact]
+        public void FrmEditDocument_TakesTheAgencysFormatElseTheNationalOne()
+        {
+            SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["文书格式"] = "本地格式";
+            SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Rows.Add(1, "本地格式", "SecAdmin.UcAJZJ006");
+            BindingSource bs = NewCase(1);
+            foreach (var c in new[] { (1, "UcAJZJ006"), (4, "UcAJZJ004") })
+            {
+                FrmEditDocument f = Open(c.Item1, bs);
+                Assert.Equal(c.Item2, Ui.Get<BaseEnforceInfo>(f, "ucDocument").GetType().Name);
+                f.Close();
+            }
+
+            FrmEditDocument g = new FrmEditDocument(bs) { FunctionID = 2, Text = "现场笔录" };
+            Assert.Equal(new[] { "查找文书模板出错：没有找到现场笔录的文书模板！" }, Ui.Modals(() => { g.Show(); Application.DoEvents(); }));
+            Assert.True(g.IsDisposed);
+        }
+
+        [Fact]
+        public void CanEditAndCanCreate_FollowTheEditRightLevel()
+        {
+            Ui.Login("li");
+            DataRow right = SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0];
+            BindingSource bs = NewCase(2);
+            DataRowView c = (DataRowView)bs.Current;
+            BaseEnforceInfo doc = new BaseEnforceInfo(bs);
+            Func<string, string> rights = level => { right["文书编辑权限"] = level; return doc.CanEdit() + "," + doc.CanCreate(); };
+
+            Assert.Equal("True,True", rights("全部"));
+            Assert.Equal("True,True", rights("单位"));
+            Assert.Equal("True,True", rights("部门"));
+            Assert.Equal("True,True", rights("个人"));
+            Assert.Equal("False,True", rights("仅创建"));
+            Assert.Equal("False,False", rights("无"));
+            Assert.Equal("False,False", rights("其他"));
+            c["执法机构ID"] = 2;
+            Assert.Equal("False,True", rights("单位"));
+            c["部门ID"] = 99;
+            Assert.Equal("False,True", rights("部门"));
+            c["创建人ID"] = 2;
+            Assert.Equal("False,True", rights("个人"));
+            c["案件状态"] = "已结案";
+            Assert.Equal("False,True", rights("全部"));
+
+            Ui.Login("admin");
+            Assert.True(doc.CanEdit());
+            SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows.Clear();
+            Assert.False(doc.CanEdit() || doc.CanCreate());
+        }
+
+        [Fact]
+        public void Save_NeedsTheEditRightUnlessTheDocumentIsNew()
+        {
+            Ui.Login("li");
+            SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0]["文书编辑权限"] = "仅创建";
+            FrmEditDocument f = Open(5, NewCase(2));
+            Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            Type(Find(f, "tbx抽样地点"), "改");
+            Assert.Equal(new[] { "用户不具备修改本文书的权限！若您需要此权限，请联系系统管理员为您分配！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            f.Close();
+        }
+
+        [Fact]
+        public void ReplEnvVariable_PutsTheCaseValuesForItsVariables()
+        {
+            BindingSource bs = NewCase(1);
+            DataRowView c = (DataRowView)bs.Current;
+            c["当事人法定代表人"] = DBNull.Value;
+            string[] names = Enum.GetNames(typeof(环境变量));
+            string[] got = new BaseEnforceInfo(bs).ReplEnvVariable(string.Join("|", names.Select(n => "<%" + n + "%>")) + "|<%未知%>").Split('|');
+
+            Assert.StartsWith(SysAdminInfo.Date2String(DateTime.Today), got[0]);
+            Assert.Equal(names.Skip(1).Select(n => n == "立案日期" ? "二〇二四年三月五日" : c[n].ToString()).Concat(new[] { "<%未知%>" }), got.Skip(1));
+        }
+
+        [Fact]
+        public void TemplateText_IsKeptPerViolationDocumentAndItem()
+        {
+            BaseEnforceInfo v1 = new BaseEnforceInfo(NewCase(1)), v3 = new BaseEnforceInfo { 违法行为ID = 3 };
+            Assert.Equal("同意立案。", v1.GetTemplateText(1, "审核意见"));
+            Assert.Equal("", v3.GetTemplateText(1, "审核意见"));
+
+            v3.SetTemplateText(1, "审核意见", "新");
+            v3.SetTemplateText(1, "审核意见", "再改");
+            v3.SetTemplateText(1, "甲'乙", "引号");
+            Assert.Equal("再改", v3.GetTemplateText(1, "审核意见"));
+            Assert.Equal("引号", v3.GetTemplateText(1, "甲'乙"));
+            Assert.Equal("", v3.GetTemplateText(4, "审核意见"));
+            Assert.Equal("同意立案。", v1.GetTemplateText(1, "审核意见"));
+            Assert.Single(SysAdminInfo._DataSet_CurrentOrganData.Tables["范文"].Select("违法行为ID = 3 and 项目 = '审核意见'"));
+        }
     }
 }
