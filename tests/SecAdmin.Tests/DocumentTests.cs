@@ -10,7 +10,8 @@ namespace SecAdmin.Tests
 {
     /// <summary>
     /// The case documents, each opened through FrmEditDocument on a new copy of a seeded case
-    /// (1: 单位, 2: 个人), so that every test starts with no documents.
+    /// (1: 单位, 2: 个人; named apart from the seeded ones), so that every test starts with no
+    /// documents.
     /// </summary>
     public class DocumentTests
     {
@@ -20,6 +21,7 @@ namespace SecAdmin.Tests
             DataRow dr = dt.NewRow();
             dr.ItemArray = dt.Select("案件ID = " + from)[0].ItemArray;
             dr["案件ID"] = SysAdminInfo._WS_SysAdmin.GetCounter("案件");
+            dr["案件名称"] = dr["当事人"] + "文书测试案";
             dt.Rows.Add(dr);
             SecAdminInfo._WS_SecAdmin.SaveEnforcement(dt.GetChanges());
             dt.AcceptChanges();
