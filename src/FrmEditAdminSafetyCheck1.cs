@@ -48,7 +48,7 @@ namespace SecAdmin
             this.cbb执法机构.ValueMember = "执法机构ID";
             this.cbb执法机构.DataSource = dv;
             this.cbb执法机构.SelectedValue = SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"];
-            if (this.cbb执法机构.Items.Count > 0) this.cbb执法机构.SelectedIndex = 0;
+            if (this.cbb执法机构.SelectedIndex < 0 && this.cbb执法机构.Items.Count > 0) this.cbb执法机构.SelectedIndex = 0;
         }
 
         private void FrmEditAdminSafetyCheck1_Load(object sender, EventArgs e)

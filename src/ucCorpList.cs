@@ -73,7 +73,7 @@ namespace SecAdmin
       cbb执法机构.ValueMember = "执法机构ID";
       cbb执法机构.DataSource = dv;
       cbb执法机构.SelectedValue = SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"];
-      if(cbb执法机构.Items.Count > 0) cbb执法机构.SelectedIndex = 0;
+      if(cbb执法机构.SelectedIndex < 0 && cbb执法机构.Items.Count > 0) cbb执法机构.SelectedIndex = 0;
 
 
       // The blank entries go in before FillDropDownList, and SelectedIndex = 0 below picks

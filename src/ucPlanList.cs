@@ -69,7 +69,7 @@ namespace SecAdmin
             cbb执法机构.ValueMember = "执法机构ID";
             cbb执法机构.DataSource = dv;
             cbb执法机构.SelectedValue = SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"];
-            if (cbb执法机构.Items.Count > 0) cbb执法机构.SelectedIndex = 0;
+            if (cbb执法机构.SelectedIndex < 0 && cbb执法机构.Items.Count > 0) cbb执法机构.SelectedIndex = 0;
 
             dtp截止日期.Value = SysAdminInfo.GetCurrentServerTime();
             // This moves the start date to the first day of the end date's month. For example, if
