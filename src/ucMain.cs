@@ -27,8 +27,7 @@ namespace SecAdmin
             // 
             // lblCopyRight
             // 
-            this.lblCopyRight.BackColor = System.Drawing.Color.Transparent;
-            this.lblCopyRight.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.lblCopyRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lblCopyRight.Font = new System.Drawing.Font("微软雅黑", 10.5F);
             this.lblCopyRight.Name = "lblCopyRight";
             this.lblCopyRight.Size = new System.Drawing.Size(745, 30);
@@ -38,8 +37,6 @@ namespace SecAdmin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackgroundImage = global::SecAdmin.Properties.Resources.Banner;
-            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.Controls.Add(this.lblCopyRight);
             this.Name = "ucMain";
             this.Size = new System.Drawing.Size(745, 575);

@@ -44,7 +44,8 @@ namespace SecAdmin.Tests
             {
                 main.Show();
                 Assert.Equal("登录人：" + SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["姓名"], Ui.Get<ToolStripStatusLabel>(main, "lbl用户").Text);
-                Assert.IsType<ucMain>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
+                ucMain home = Assert.IsType<ucMain>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
+                Assert.Equal(SysAdminInfo.CopyRightText, Ui.Get<Label>(home, "lblCopyRight").Text);
 
                 ToolStrip menu = Ui.Get<ToolStrip>(main, "tsMainMenu");
                 var boxes = Ui.Modals(() => menu.Items["4"].PerformClick());
