@@ -116,6 +116,9 @@ namespace SecAdmin.Tests
         [Fact] public void Doc006_先行登记保存证据审批表() => Document(6, NewCase(1), "tbx案件基本情况", "请填写案件基本情况！", 2, "案件基本情况", "证据名称及数量", "提请理由及依据", "保存方式", "承办人意见");
         [Fact] public void Doc008_先行登记保存证据处理审批表() => Document(8, NewCase(1), "tbx案件基本情况", "请填写案件基本情况！", 2, "案件基本情况", "证据名称及数量", "提请理由及依据", "承办人意见");
         [Fact] public void Doc009_先行登记保存证据处理决定书() => Document(9, NewCase(1), "rtb处理决定", "请填写先行登记保存物品处理决定！", 9, "处理决定");
+        [Fact] public void Doc010_现场检查记录() => Document(10, NewCase(1), "cbb检查场所,rtb检查情况", "请填写检查场所！", 5, "检查情况");
+        [Fact] public void Doc011_现场处理措施决定书() => Document(11, NewCase(1), "rtb违法违规行为和事故隐患", "请填写违法违规行为和事故隐患！", 7, "处理规定", "处理决定");
+        [Fact] public void Doc012_责令限期整改指令书() => Document(12, NewCase(1), "rtb存在问题", "请填写存在问题！", 4, "存在问题");
         [Fact] public void Doc014_强制措施决定书() => Document(14, NewCase(1), "rtb存在问题", "请填写存在问题！", 4, "存在问题", "处理依据", "强制措施");
         [Fact] public void Doc015_鉴定委托书() => Document(15, NewCase(1), "tbx委托鉴定单位", "请填写被委托单位！", 3, "委托鉴定单位", "物品名称1", "鉴定要求");
         [Fact] public void Doc016_行政处罚告知书() => Document(16, NewCase(1), "rtb违法行为", "请填写存在问题！", 4, "违法行为");
