@@ -256,6 +256,30 @@ namespace SecAdmin.Tests
         }
 
         [Fact]
+        public void Template_CheckRecordAndFileList_OpenInTemplateMode()
+        {
+            Ui.Login();
+            List<string> boxes = null;
+            int entries = -1;
+            Ui.Modals(() => new FrmEditTemplate { IllegalID = 1, FunctionID = "10" }.ShowDialog(), ("FrmEditTemplate", f =>
+            {
+                Ui.Get<RichTextBox>(Ui.Get<BaseEnforceInfo>(f, "uc文书"), "rtb检查情况").Text = "现场检查发现<%当事人%>的问题。";
+                boxes = Ui.Modals(() => Ui.Click(f, "btnOK"));
+                f.Close();
+            }));
+            Ui.Modals(() => new FrmEditTemplate { IllegalID = 1, FunctionID = "37" }.ShowDialog(), ("FrmEditTemplate", f =>
+            {
+                entries = Ui.Get<DataGridView>(Ui.Get<BaseEnforceInfo>(f, "uc文书"), "dgvList").Rows.Count;
+                f.Close();
+            }));
+
+            Assert.Equal(new[] { "保存成功！" }, boxes);
+            Assert.True(entries > 0);
+            Ui.Login();
+            Assert.Equal("现场检查发现<%当事人%>的问题。", new BaseEnforceInfo { 违法行为ID = 1 }.GetTemplateText(10, "检查情况"));
+        }
+
+        [Fact]
         public void Template_DocumentWithoutClass_ShowsMessage()
         {
             Ui.Login();
