@@ -26,6 +26,9 @@ namespace SecAdmin.Tests
             string link = Path.Combine(Application.StartupPath, "模板");
             if (!Directory.Exists(link))
                 Process.Start("ln", "-sfn \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "模板") + "\" \"" + link + "\"").WaitForExit();
+            // Mono's file dialog reopens the last folder kept in this file; one deleted since then
+            // stalls the dialog, so every run starts without it.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".mono", "mwf_config"));
         }
 
         public static string ServerUrl
