@@ -32,22 +32,14 @@ namespace SecAdmin
         /// </summary>
         private void FrmEditDocument_Load(object sender, EventArgs e)
         {
-            // 先按本机构的文书格式查找文书模板，找不到再按国家安全监管总局的格式查找。
-            DataRow[] drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + FunctionID.ToString()
-                            + " AND 文书格式 = '" + SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["文书格式"].ToString() + "'");
-            if (drs.Length == 0)
-            {
-                drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + FunctionID.ToString()
-                            + " AND 文书格式 = '" + 执法文书系统文书格式.国家安全监管总局.ToString() + "'");
-            }
-            if (drs.Length == 0)
+            string da = GetDocumentClassName(FunctionID);
+            if (da == null)
             {
                 MessageBox.Show("查找文书模板出错：没有找到" + this.Text + "的文书模板！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
 
-            string da = drs[0]["文书类名"].ToString();
             Type ty = Type.GetType(da);
             Assembly objAssembly = Assembly.GetAssembly(ty);
 
@@ -57,6 +49,21 @@ namespace SecAdmin
 
             ucDocument.InitControls();
             ucDocument.ShowData();
+        }
+
+        /// <summary>
+        /// 文书的类名：先按本机构的文书格式查找文书模板，找不到再按国家安全监管总局的格式查找；都没有时为 null
+        /// </summary>
+        public static string GetDocumentClassName(int i文书ID)
+        {
+            DataRow[] drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + i文书ID.ToString()
+                            + " AND 文书格式 = '" + SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["文书格式"].ToString() + "'");
+            if (drs.Length == 0)
+            {
+                drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + i文书ID.ToString()
+                            + " AND 文书格式 = '" + 执法文书系统文书格式.国家安全监管总局.ToString() + "'");
+            }
+            return drs.Length == 0 ? null : drs[0]["文书类名"].ToString();
         }
 
         /// <summary>

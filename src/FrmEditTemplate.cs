@@ -21,17 +21,9 @@ namespace SecAdmin
 
         private void FrmEditTemplate_Load(object sender, EventArgs e)
         {
-            // The document class is looked up as for a case document: the agency's own 文书格式
-            // first, else the 国家安全监管总局 format.
-            int iFunctionID = Convert.ToInt32(FunctionID);
-            DataRow[] drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + iFunctionID.ToString()
-                            + " AND 文书格式 = '" + SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["文书格式"].ToString() + "'");
-            if (drs.Length == 0)
-            {
-                drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["文书模板"].Select("文书ID = " + iFunctionID.ToString()
-                            + " AND 文书格式 = '" + 执法文书系统文书格式.国家安全监管总局.ToString() + "'");
-            }
-            Type ty = drs.Length == 0 ? null : Type.GetType(drs[0]["文书类名"].ToString());
+            // The document class is looked up as for a case document.
+            string strClassName = FrmEditDocument.GetDocumentClassName(Convert.ToInt32(FunctionID));
+            Type ty = strClassName == null ? null : Type.GetType(strClassName);
             if (ty == null)
             {
                 MessageBox.Show("当前文书没有可管理的范文！", "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
