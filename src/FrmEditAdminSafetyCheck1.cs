@@ -92,6 +92,7 @@ namespace SecAdmin
                 return;
             }
             
+            SysAdminInfo.WriteChangedValues(this);
             bs政府部门安全检查.EndEdit();
             DataTable dt政府部门安全检查 = ((DataTable)bs政府部门安全检查.DataSource).GetChanges();
 

@@ -112,6 +112,7 @@ namespace SecAdmin
         {
             // Pushes pending control edits into the row first. Without this, GetChanges can miss
             // the field still being edited.
+            SysAdminInfo.WriteChangedValues(this);
             bs.EndEdit();
             // GetChanges returns null when the table has no added, modified or deleted rows.
             DataTable dt = ((DataTable)bs.DataSource).GetChanges();

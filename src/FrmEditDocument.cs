@@ -77,19 +77,13 @@ namespace SecAdmin
                 return;
             }
 
-            // 工具栏按钮不取得焦点，正在编辑的输入控件未经验证：先把它的内容写入文书数据
-            if (ucDocument.ActiveControl != null)
-            {
-                foreach (Binding bd in ucDocument.ActiveControl.DataBindings)
-                {
-                    if (bd.DataSourceUpdateMode != DataSourceUpdateMode.Never) bd.WriteValue();
-                }
-            }
+            SysAdminInfo.WriteChangedValues(ucDocument);
             ucDocument.SaveData();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
+            SysAdminInfo.WriteChangedValues(ucDocument);
             // 已写入、但所在行尚未结束编辑的修改，也要算作未保存的修改
             foreach (BindingManagerBase bm in GetBindingManagers(ucDocument))
             {

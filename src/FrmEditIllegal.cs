@@ -42,6 +42,7 @@ namespace SecAdmin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            SysAdminInfo.WriteChangedValues(this);
             bs.EndEdit();
             DataTable dt = ((DataTable)bs.DataSource).GetChanges();
             if (dt == null)

@@ -62,6 +62,7 @@ namespace SecAdmin
 		}
 		private void btnOK_Click(object sender, EventArgs e)
 		{
+			SysAdminInfo.WriteChangedValues(this);
 			// EndEdit commits the value still being edited into the row; without it GetChanges
 			// misses the last edit.
 			bs.EndEdit();

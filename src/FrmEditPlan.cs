@@ -72,6 +72,7 @@ namespace SecAdmin
                 return;
             }
 
+            SysAdminInfo.WriteChangedValues(this);
             bs.EndEdit();
             DataTable dt = ((DataTable)bs.DataSource).GetChanges();
             if (dt == null)

@@ -60,7 +60,7 @@ namespace SecAdmin
 
         /// <summary>
         /// Each officer list gets its own view of the agency's 执法人员, so the four lists keep
-        /// their own positions.
+        /// their own positions. They start on no officer, so picking the first one is a change too.
         /// </summary>
         private void InitControls()
         {
@@ -68,6 +68,7 @@ namespace SecAdmin
             {
                 cbb.DataSource = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["人员"], "类别='执法人员'", "", DataViewRowState.CurrentRows);
                 cbb.DisplayMember = "姓名";
+                cbb.SelectedIndex = -1;
             }
         }
 
@@ -115,6 +116,7 @@ namespace SecAdmin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
+            SysAdminInfo.WriteChangedValues(this);
             bs登记表.EndEdit();
             DataTable dt = ((DataTable)bs登记表.DataSource).GetChanges();
             if (dt == null)

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Web.Services;
 using System.Windows.Forms;
 using System.Data;
@@ -69,6 +71,47 @@ namespace SecAdmin
             foreach (DataRow dr in _DataSet_CurrentOrganData.Tables["自定义参数"].Select("参数名 = '" + strParaName + "'"))
             {
                 cbb.Items.Add(dr["参数值"]);
+            }
+        }
+
+        /// <summary>
+        /// 把与所绑定字段不同的控件值写入数据行：工具栏按钮不取得焦点，正在编辑的控件未经验证；
+        /// 程序填入控件的文字（如检查任务清单填写的检查情况）也不经验证。
+        /// 行先进入编辑状态，否则每写一列都会用行的值刷新其余控件；经 Format 显示的控件（单选框、
+        /// 按格式显示的日期）写回的值与原值都相同时，撤销该行的编辑，不算修改
+        /// </summary>
+        public static void WriteChangedValues(Control ctrlParent)
+        {
+            List<DataRowView> drvs = new List<DataRowView>();
+            WriteChangedValues(ctrlParent, drvs);
+            foreach (DataRowView drv in drvs)
+            {
+                DataRow dr = drv.Row;
+                if (!drv.IsNew && (!dr.HasVersion(DataRowVersion.Proposed)
+                    || dr.Table.Columns.Cast<DataColumn>().All(col => dr[col, DataRowVersion.Proposed].Equals(dr[col, DataRowVersion.Current]))))
+                    drv.CancelEdit();
+            }
+        }
+
+        private static void WriteChangedValues(Control ctrlParent, List<DataRowView> drvs)
+        {
+            foreach (Control ctrl in ctrlParent.Controls)
+            {
+                foreach (Binding bd in ctrl.DataBindings)
+                {
+                    DataRowView drv = (bd.BindingManagerBase.Position < 0) ? null : bd.BindingManagerBase.Current as DataRowView;
+                    if (drv != null && bd.DataSourceUpdateMode != DataSourceUpdateMode.Never
+                        && Convert.ToString(System.ComponentModel.TypeDescriptor.GetProperties(ctrl)[bd.PropertyName].GetValue(ctrl)) != Convert.ToString(drv[bd.BindingMemberInfo.BindingField]))
+                    {
+                        if (!drvs.Contains(drv))
+                        {
+                            drvs.Add(drv);
+                            drv.BeginEdit();
+                        }
+                        bd.WriteValue();
+                    }
+                }
+                WriteChangedValues(ctrl, drvs);
             }
         }
 

@@ -24,9 +24,7 @@ public class WS_SysAdmin(Db db)
         object id = me["人员ID"], organ = me["执法机构ID"], dept = me["部门ID"];
         ds.Tables.Add(user);
         ds.Tables.Add(db.Query("执法机构", "\"执法机构ID\" = @o", ("@o", organ)));
-        var depts = db.Query("部门", "\"部门ID\" = @d", ("@d", dept));
-        depts.Merge(db.Query("部门", "\"执法机构ID\" = @o AND \"部门ID\" IS NOT @d", ("@o", organ), ("@d", dept)));
-        ds.Tables.Add(depts);
+        ds.Tables.Add(db.Query("部门", "\"部门ID\" = @d", ("@d", dept)));
         foreach (var t in new[] { "人员权限", "功能权限", "审核权限", "审批权限" })
             ds.Tables.Add(db.Query(t, "\"人员ID\" = @id", ("@id", id)));
         ds.AcceptChanges();

@@ -86,8 +86,7 @@ namespace SecAdmin.Tests
             var boxes = Ui.Modals(() => Ui.Click(uc, "btnAdd"),
                 ("FrmEditCorp", Do(f =>
                 {
-                    Ui.Get<Common.baseTextBox>(f, "tbx单位名称").Text = "新增测试企业";
-                    f.ValidateChildren();
+                    Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx单位名称"), "新增测试企业");
                     Ui.Click(f, "btn查找本机1");
                     Ui.Click(f, "btnOK");
                 })),
@@ -112,12 +111,12 @@ namespace SecAdmin.Tests
             var boxes = Ui.Modals(() => Ui.Click(uc, "btnUpdate"),
                 ("FrmEditCorp", Do(f =>
                 {
-                    Ui.Get<Common.baseTextBox>(f, "tbx法定代表人").Text = "周丽华";
-                    f.ValidateChildren();
+                    Ui.Click(f, "btnOK");
+                    Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx法定代表人"), "周丽华");
                     Ui.Click(f, "btnOK");
                 })));
 
-            Assert.Equal(new[] { "保存成功！" }, boxes);
+            Assert.Equal(new[] { "数据未发生改变，无需保存！", "保存成功！" }, boxes);
             Assert.Equal("周丽华", CorpAdminInfo._WS_CorpAdmin.GetCorporationByID(2).Rows[0]["法定代表人"]);
         }
 
@@ -263,8 +262,7 @@ namespace SecAdmin.Tests
             var boxes = Ui.Modals(() => Ui.Click(uc, "btnAdd"), ("FrmEditPlan", Do(f =>
             {
                 Ui.Get<Common.baseComboBox>(f, "cbb企业").SelectedValue = 2;
-                Ui.Get<Common.baseTextBox>(f, "tbx检查方式").Text = "现场检查";
-                f.ValidateChildren();
+                Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx检查方式"), "现场检查");
                 Ui.Click(f, "btnOK");
             })));
             Assert.Equal(new[] { "保存成功！" }, boxes);
@@ -276,8 +274,7 @@ namespace SecAdmin.Tests
 
             Ui.Modals(() => Ui.Click(uc, "btnUpdate"), ("FrmEditPlan", Do(f =>
             {
-                Ui.Get<Common.baseTextBox>(f, "tbx检查方式").Text = "书面检查";
-                f.ValidateChildren();
+                Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx检查方式"), "书面检查");
                 Ui.Click(f, "btnOK");
             })));
             Assert.Equal("书面检查", CorpAdminInfo._WS_CorpAdmin.GetInspectionPlanByID(id).Rows[0]["检查方式"]);
@@ -307,26 +304,36 @@ namespace SecAdmin.Tests
             var uc = Open("ucPlanList");
             Ui.Click(uc, "btnSearch");
             Select(uc, r => (int)r["行政执法检查计划表ID"] == id);
-            string shownNumber = null, officerId = null;
+            string shownNumber = null, officerId = null, shownAgain = null;
 
             var boxes = Ui.Modals(() => Ui.Click(uc, "btn填写登记表"), ("FrmEditRegister", Do(f =>
             {
                 shownNumber = Ui.Get<Common.baseTextBox>(f, "tbx编号").Text;
-                Ui.Get<Common.baseTextBox>(f, "tbx编号").Text = "示安检登〔2024〕9号";
+                Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx编号"), "示安检登〔2024〕9号");
                 var cbb = Ui.Get<Common.baseComboBox>(f, "cbb执法人1");
-                cbb.SelectedIndex = cbb.FindStringExact("李强");
+                cbb.Focus();
+                cbb.SelectedIndex = cbb.FindStringExact("张伟");    // the first officer in the drop-down
                 officerId = Ui.Get<Common.baseTextBox>(f, "tbx执法人1证件号").Text;
-                f.ValidateChildren();
+                Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx执法检查小组负责人联系电话"), "13900000009");
                 Ui.Click(f, "btnOK");
             })));
 
             Assert.Equal(new[] { "保存成功！" }, boxes);
             Assert.Equal("", shownNumber);
-            Assert.Equal("AJ110002", officerId);
+            Assert.Equal("AJ110001", officerId);
             DataRow saved = CorpAdminInfo._WS_CorpAdmin.GetInspectionRegisterByID(id).Rows[0];
             Assert.Equal("示安检登〔2024〕9号", saved["编号"]);
-            Assert.Equal("李强", saved["执法人1姓名"]);
-            Assert.Equal("AJ110002", saved["执法人1证件号"]);
+            Assert.Equal("张伟", saved["执法人1姓名"]);
+            Assert.Equal("AJ110001", saved["执法人1证件号"]);
+            Assert.Equal("13900000009", saved["执法检查小组负责人联系电话"]);
+
+            Ui.Modals(() => Ui.Click(uc, "btn填写登记表"), ("FrmEditRegister", Do(f =>
+            {
+                shownAgain = Ui.Get<Common.baseComboBox>(f, "cbb执法人1").Text + " " + Ui.Get<Common.baseTextBox>(f, "tbx执法人1证件号").Text;
+                f.Close();
+            })));
+            Assert.Equal("张伟 AJ110001", shownAgain);
+            Assert.Contains("P7: 张伟\nP8: AJ110001\n", Ui.Printed(() => Ui.Click(uc, "btn打印登记表")));
         }
 
         [Fact]

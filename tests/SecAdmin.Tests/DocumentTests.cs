@@ -15,7 +15,7 @@ namespace SecAdmin.Tests
     /// </summary>
     public class DocumentTests
     {
-        static BindingSource NewCase(int from, bool withDecision = false)
+        internal static BindingSource NewCase(int from, bool withDecision = false)
         {
             DataTable dt = SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(new WS_SecAdmin.CommonDb.查询条件DataTable());
             DataRow dr = dt.NewRow();
@@ -53,13 +53,6 @@ namespace SecAdmin.Tests
             return All(c).First(x => x.Name == name);
         }
 
-        /// <summary>Types into a box as a person does (the box keeps the focus).</summary>
-        static void Type(Control c, string text)
-        {
-            c.Focus();
-            c.Text = text;
-        }
-
         /// <summary>
         /// Opens document <paramref name="id"/> on the case, whose template items get the text
         /// "范文&lt;id&gt;": it shows the case and the template text; the first of the
@@ -80,13 +73,13 @@ namespace SecAdmin.Tests
 
             string marker = "改" + id;
             foreach (string name in field.Split(','))
-                Type(Find(f, name), marker);
+                Ui.Type(Find(f, name), marker);
             Control box = Find(f, field.Split(',')[0]);
             if (required != null)
             {
-                Type(box, "");
+                Ui.Type(box, "");
                 Assert.Equal(new[] { required }, Ui.Modals(() => Ui.Click(f, "btnSave")));
-                Type(box, marker);
+                Ui.Type(box, marker);
             }
             Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
             f.Close();
@@ -99,8 +92,7 @@ namespace SecAdmin.Tests
             Assert.Empty(boxes);
             Assert.Contains("P" + slot + ": " + marker + "\n", printed);
 
-            Type(box, marker + "又");
-            All(f).First(x => x != box && x is TextBoxBase).Focus();
+            Ui.Type(box, marker + "又");
             Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(f, "btnPrint")));
             f.Close();
         }
@@ -251,7 +243,7 @@ namespace SecAdmin.Tests
             Assert.Equal("False,False", rights("其他"));
             c["执法机构ID"] = 2;
             Assert.Equal("False,True", rights("单位"));
-            c["部门ID"] = 99;
+            c["部门ID"] = 1;      // zhang's department of the same agency
             Assert.Equal("False,True", rights("部门"));
             c["创建人ID"] = 2;
             Assert.Equal("False,True", rights("个人"));
@@ -271,7 +263,7 @@ namespace SecAdmin.Tests
             SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0]["文书编辑权限"] = "仅创建";
             FrmEditDocument f = Open(5, NewCase(2));
             Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
-            Type(Find(f, "tbx抽样地点"), "改");
+            Ui.Type(Find(f, "tbx抽样地点"), "改");
             Assert.Equal(new[] { "用户不具备修改本文书的权限！若您需要此权限，请联系系统管理员为您分配！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
             f.Close();
         }

@@ -81,9 +81,8 @@ namespace SecAdmin.Tests
                 Ui.Modals(() => Ui.Click(uc, "btnAdd"), ("FrmEditIllegal", f =>
                 {
                     id = Convert.ToInt32(((DataRowView)Ui.Get<BindingSource>(f, "bs").Current)["违法行为ID"]);
-                    Ui.Get<TextBox>(f, "tbx违法行为").Text = "新增的违法行为";
-                    Ui.Get<TextBox>(f, "tbx罚款上限").Text = "30000";
-                    f.ValidateChildren();
+                    Ui.Type(Ui.Get<TextBox>(f, "tbx违法行为"), "新增的违法行为");
+                    Ui.Type(Ui.Get<TextBox>(f, "tbx罚款上限"), "30000");
                     boxes = Ui.Modals(() => Ui.Click(f, "btnOK"));
                 }));
                 Assert.Equal(new[] { "保存成功！" }, boxes);
@@ -119,8 +118,7 @@ namespace SecAdmin.Tests
                 Ui.Modals(() => Ui.Click(uc, "btnUpdate"), ("FrmEditIllegal", f =>
                 {
                     before = Ui.Get<TextBox>(f, "tbx违反条款").Text;
-                    Ui.Get<TextBox>(f, "tbx处罚标准").Text = "修改后的处罚标准";
-                    f.ValidateChildren(); // leaving the box writes it to the row
+                    Ui.Type(Ui.Get<TextBox>(f, "tbx处罚标准"), "修改后的处罚标准");
                     boxes = Ui.Modals(() => Ui.Click(f, "btnOK"));
                 }));
                 Assert.Equal("《中华人民共和国安全生产法》第二十七条第一款", before);

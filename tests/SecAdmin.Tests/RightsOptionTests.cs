@@ -154,15 +154,13 @@ namespace SecAdmin.Tests
             var texts = Ui.Modals(() => Ui.Click(uc, "btnAdd"), On("FrmEditOption", f =>
             {
                 Ui.Get<ComboBox>(f, "cbb参数名").SelectedItem = "案由";
-                Ui.Get<TextBox>(f, "tbx参数值").Text = "新案由";
-                f.ValidateChildren();   // the user leaves the field (Mono's EndEdit does not read the controls)
+                Ui.Type(Ui.Get<TextBox>(f, "tbx参数值"), "新案由");
                 Ui.Click(f, "btnOK");
             }));
             bs.Position = bs.Find("参数值", "晴");
             texts.AddRange(Ui.Modals(() => Ui.Click(uc, "btnUpdate"), On("FrmEditOption", f =>
             {
-                Ui.Get<TextBox>(f, "tbx参数值").Text = "晴转多云";
-                f.ValidateChildren();
+                Ui.Type(Ui.Get<TextBox>(f, "tbx参数值"), "晴转多云");
                 Ui.Click(f, "btnOK");
             })));
             Assert.Equal(new[] { "保存成功！", "保存成功！" }, texts);

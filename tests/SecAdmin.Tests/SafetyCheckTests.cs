@@ -9,20 +9,30 @@ namespace SecAdmin.Tests
     /// <summary>The four safety-check lists opened from the documents 010, 011 and 012.</summary>
     public class SafetyCheckTests
     {
-        /// <summary>The document screen as FrmEditDocument makes it, on case 案件ID.</summary>
-        static BaseEnforceInfo Document(Func<BindingSource, BaseEnforceInfo> make, int 案件ID)
+        /// <summary>Document 文书ID of case 案件ID, opened through FrmEditDocument.</summary>
+        static FrmEditDocument Document(int 文书ID, int 案件ID)
         {
             Ui.Login();
             var dt查询条件 = new WS_SecAdmin.CommonDb.查询条件DataTable();
             dt查询条件.Add查询条件Row("案件ID = @案件ID", "@案件ID", 案件ID.ToString());
-            BindingSource bs案件 = new BindingSource { DataSource = SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(dt查询条件) };
-            BaseEnforceInfo uc = make(bs案件);
-            uc.InitControls();
-            uc.ShowData();
-            Form host = new Form();
-            host.Controls.Add(uc);
-            host.Show();
-            return uc;
+            return Open(文书ID, new BindingSource { DataSource = SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(dt查询条件) });
+        }
+
+        static FrmEditDocument Open(int 文书ID, BindingSource bs案件)
+        {
+            FrmEditDocument f = new FrmEditDocument(bs案件) { FunctionID = 文书ID };
+            f.Show();
+            return f;
+        }
+
+        static BaseEnforceInfo Uc(FrmEditDocument f) => Ui.Get<BaseEnforceInfo>(f, "ucDocument");
+
+        /// <summary>The saved document's field: 保存 is clicked at once (the text shown is written) and the document read back.</summary>
+        static object Saved(FrmEditDocument f, string 文书, string field)
+        {
+            Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            int 案件ID = Convert.ToInt32(((DataRowView)Ui.Get<BindingSource>(f, "bs案件").Current)["案件ID"]);
+            return SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID(文书, 案件ID).Rows[0][field].ToString().Replace("\r\n", "\n");
         }
 
         static DataTable Checks(int 案件ID)
@@ -34,10 +44,18 @@ namespace SecAdmin.Tests
 
         static DataGridViewCellCollection Row(Form f, int i) => Ui.Get<DataGridView>(f, "dgvList").Rows[i].Cells;
 
+        /// <summary>
+        /// The task list creates the check and its items; the inspection text it puts into 010
+        /// (on a copy of case 2) is saved and printed with the record.
+        /// </summary>
         [Fact]
         public void TaskList_CreatesTheCheckAndItsItems_AndFillsInspectionText()
         {
-            BaseEnforceInfo uc = Document(bs => new UcAJZJ010(bs), 2);
+            Ui.Login();
+            BindingSource bs = DocumentTests.NewCase(2);
+            FrmEditDocument doc = Open(10, bs);
+            BaseEnforceInfo uc = Uc(doc);
+            Ui.Type(Ui.Get<ComboBox>(uc, "cbb检查场所"), "营业场所");
             Ui.Modals(() => Ui.Click(uc, "btn检查任务清单"), ("FrmEditAdminSafetyCheck1", f =>
             {
                 Ui.Get<ComboBox>(f, "cbb企业名称").SelectedIndex = 0;
@@ -47,25 +65,28 @@ namespace SecAdmin.Tests
                 Row(f, 0)["隐患情况"].Value = "店内未设置安全警示标志";
                 Ui.Click(f, "btnAdd");
                 Row(f, 1)["检查内容"].Value = "消防器材配置情况";
-                f.ValidateChildren();   // the user leaves the field (Mono's EndEdit does not read the controls)
                 Ui.Click(f, "btnOK");
             }));
 
-            Assert.Equal("检查内容：\n安全警示标志设置情况\n\n隐患情况：\n店内未设置安全警示标志\n",
-                Ui.Get<RichTextBox>(uc, "rtb检查情况").Text.Replace("\r\n", "\n"));
-            DataTable dt = Checks(2);
+            string text = "检查内容：\n安全警示标志设置情况\n\n隐患情况：\n店内未设置安全警示标志\n";
+            Assert.Equal(text, Ui.Get<RichTextBox>(uc, "rtb检查情况").Text.Replace("\r\n", "\n"));
+            DataTable dt = Checks((int)((DataRowView)bs.Current)["案件ID"]);
             Assert.Equal("示例化工有限公司", dt.Rows[0]["企业名称"]);
             Assert.Equal(2, CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID((int)dt.Rows[0]["政府部门安全检查ID"]).Rows.Count);
 
-            // case 2 goes back to having no check, as the message test needs
-            dt.Rows[0].Delete();
-            CorpAdminInfo._WS_CorpAdmin.SaveAdminSafetyChecks(dt.GetChanges());
+            Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(doc, "btnPrint")));
+            Assert.Equal(text, Saved(doc, "现场检查记录", "检查情况"));
+            doc.Close();
+            doc = Open(10, bs);
+            string printed = Ui.Printed(() => Assert.Empty(Ui.Modals(() => Ui.Click(doc, "btnPrint"))));
+            doc.Close();
+            Assert.Contains("P19: 检查内容：", printed);
         }
 
         [Fact]
         public void OtherListsBeforeTheTaskList_AskForTheTaskListFirst()
         {
-            BaseEnforceInfo uc = Document(bs => new UcAJZJ010(bs), 2);
+            BaseEnforceInfo uc = Uc(Document(10, 2));
             foreach (string list in new[] { "安全隐患清单", "隐患整改清单", "检查验收清单" })
                 Assert.Equal(new[] { "请先填写检查任务清单，然后才能在这里填写" + list + "！" },
                     Ui.Modals(() => Ui.Click(uc, "btn" + list)));
@@ -74,42 +95,44 @@ namespace SecAdmin.Tests
         [Fact]
         public void HazardList_FillsProblemsOf012()
         {
-            BaseEnforceInfo uc = Document(bs => new UcAJZJ012(bs), 1);
+            FrmEditDocument doc = Document(12, 1);
+            BaseEnforceInfo uc = Uc(doc);
             Ui.Modals(() => Ui.Click(uc, "btn安全隐患清单"), ("FrmEditAdminSafetyCheck2", f =>
             {
                 Row(f, 1)["隐患情况"].Value = "1名电工无有效特种作业操作证";
-                f.ValidateChildren();
                 Ui.Click(f, "btnOK");
             }));
 
             Assert.Equal("新入职的12名操作工未经三级安全教育即上岗\n1名电工无有效特种作业操作证\n",
                 Ui.Get<RichTextBox>(uc, "rtb存在问题").Text.Replace("\r\n", "\n"));
+            Assert.Equal("新入职的12名操作工未经三级安全教育即上岗\n1名电工无有效特种作业操作证\n", Saved(doc, "责令限期整改指令书", "存在问题"));
         }
 
         [Fact]
         public void RectificationList_FillsDecisionOf011()
         {
-            BaseEnforceInfo uc = Document(bs => new UcAJZJ011(bs), 1);
+            FrmEditDocument doc = Document(11, 1);
+            BaseEnforceInfo uc = Uc(doc);
+            Ui.Type(Ui.Get<TextBox>(uc, "tbx处理规定"), "《安全生产法》第六十五条");
             Ui.Modals(() => Ui.Click(uc, "btn隐患整改清单"), ("FrmEditAdminSafetyCheck3", f =>
             {
                 Row(f, 0)["整改要求"].Value = "三日内完成全员安全教育培训";
-                f.ValidateChildren();
                 Ui.Click(f, "btnOK");
             }));
 
             Assert.Equal("三日内完成全员安全教育培训\n停止其特种作业，复审合格后方可上岗\n",
                 Ui.Get<RichTextBox>(uc, "rtb处理决定").Text.Replace("\r\n", "\n"));
+            Assert.Equal("三日内完成全员安全教育培训\n停止其特种作业，复审合格后方可上岗\n", Saved(doc, "现场处理措施决定书", "处理决定"));
         }
 
         [Fact]
         public void AcceptanceList_SavesAndShowsTheSavedValuesWhenReopened()
         {
-            BaseEnforceInfo uc = Document(bs => new UcAJZJ010(bs), 1);
+            BaseEnforceInfo uc = Uc(Document(10, 1));
             Ui.Modals(() => Ui.Click(uc, "btn检查验收清单"), ("FrmEditAdminSafetyCheck4", f =>
             {
-                Ui.Get<TextBox>(f, "tbx专家签字").Text = "刘专家";
                 Row(f, 0)["隐患整改情况"].Value = "已完成培训并考核合格";
-                f.ValidateChildren();
+                Ui.Type(Ui.Get<TextBox>(f, "tbx专家签字"), "刘专家");
                 Ui.Click(f, "btnOK");
             }));
 

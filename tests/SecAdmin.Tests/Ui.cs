@@ -62,6 +62,13 @@ namespace SecAdmin.Tests
                 .Invoke(item, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Types into a box as a person does (the box keeps the focus).</summary>
+        public static void Type(Control c, string text)
+        {
+            c.Focus();
+            c.Text = text;
+        }
+
         /// <summary>Calls a non-public method of the owner, e.g. a Load handler.</summary>
         public static object Call(object owner, string method, params object[] args)
         {
