@@ -36,7 +36,7 @@ namespace SecAdmin.Tests
             return bs;
         }
 
-        static FrmEditDocument Open(int id, BindingSource bs)
+        internal static FrmEditDocument Open(int id, BindingSource bs)
         {
             FrmEditDocument f = new FrmEditDocument(bs) { FunctionID = id };
             f.Show();

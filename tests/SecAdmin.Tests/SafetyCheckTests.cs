@@ -15,20 +15,13 @@ namespace SecAdmin.Tests
             Ui.Login();
             var dt查询条件 = new WS_SecAdmin.CommonDb.查询条件DataTable();
             dt查询条件.Add查询条件Row("案件ID = @案件ID", "@案件ID", 案件ID.ToString());
-            return Open(文书ID, new BindingSource { DataSource = SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(dt查询条件) });
-        }
-
-        static FrmEditDocument Open(int 文书ID, BindingSource bs案件)
-        {
-            FrmEditDocument f = new FrmEditDocument(bs案件) { FunctionID = 文书ID };
-            f.Show();
-            return f;
+            return DocumentTests.Open(文书ID, new BindingSource { DataSource = SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(dt查询条件) });
         }
 
         static BaseEnforceInfo Uc(FrmEditDocument f) => Ui.Get<BaseEnforceInfo>(f, "ucDocument");
 
         /// <summary>The saved document's field: 保存 is clicked at once (the text shown is written) and the document read back.</summary>
-        static object Saved(FrmEditDocument f, string 文书, string field)
+        static string Saved(FrmEditDocument f, string 文书, string field)
         {
             Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
             int 案件ID = Convert.ToInt32(((DataRowView)Ui.Get<BindingSource>(f, "bs案件").Current)["案件ID"]);
@@ -53,7 +46,7 @@ namespace SecAdmin.Tests
         {
             Ui.Login();
             BindingSource bs = DocumentTests.NewCase(2);
-            FrmEditDocument doc = Open(10, bs);
+            FrmEditDocument doc = DocumentTests.Open(10, bs);
             BaseEnforceInfo uc = Uc(doc);
             Ui.Type(Ui.Get<ComboBox>(uc, "cbb检查场所"), "营业场所");
             Ui.Modals(() => Ui.Click(uc, "btn检查任务清单"), ("FrmEditAdminSafetyCheck1", f =>
@@ -77,7 +70,7 @@ namespace SecAdmin.Tests
             Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(doc, "btnPrint")));
             Assert.Equal(text, Saved(doc, "现场检查记录", "检查情况"));
             doc.Close();
-            doc = Open(10, bs);
+            doc = DocumentTests.Open(10, bs);
             string printed = Ui.Printed(() => Assert.Empty(Ui.Modals(() => Ui.Click(doc, "btnPrint"))));
             doc.Close();
             Assert.Contains("P19: 检查内容：", printed);

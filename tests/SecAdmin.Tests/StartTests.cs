@@ -45,8 +45,9 @@ namespace SecAdmin.Tests
                 main.Show();
                 Assert.Equal("登录人：" + SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["姓名"], Ui.Get<ToolStripStatusLabel>(main, "lbl用户").Text);
                 ucMain home = Assert.IsType<ucMain>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
-                Assert.Equal(SysAdminInfo.CopyRightText, Ui.Get<Label>(home, "lblCopyRight").Text);
-                Assert.InRange(Ui.Get<Label>(home, "lblCopyRight").Width, TextRenderer.MeasureText(SysAdminInfo.CopyRightText, Ui.Get<Label>(home, "lblCopyRight").Font).Width, Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Width);
+                Label copyRight = Ui.Get<Label>(home, "lblCopyRight");
+                Assert.Equal(SysAdminInfo.CopyRightText, copyRight.Text);
+                Assert.InRange(copyRight.Width, TextRenderer.MeasureText(copyRight.Text, copyRight.Font).Width, Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Width);
 
                 ToolStrip menu = Ui.Get<ToolStrip>(main, "tsMainMenu");
                 var boxes = Ui.Modals(() => menu.Items["4"].PerformClick());
