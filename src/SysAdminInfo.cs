@@ -77,8 +77,9 @@ namespace SecAdmin
         /// <summary>
         /// 把与所绑定字段不同的控件值写入数据行：工具栏按钮不取得焦点，正在编辑的控件未经验证；
         /// 程序填入控件的文字（如检查任务清单填写的检查情况）也不经验证。
+        /// 标签不接受输入，不写；未选中的单选框、复选框遇到空字段时未作选择，也不写。
         /// 行先进入编辑状态，否则每写一列都会用行的值刷新其余控件；经 Format 显示的控件（单选框、
-        /// 按格式显示的日期）写回的值与原值都相同时，撤销该行的编辑，不算修改
+        /// 复选框）写回的值与原值都相同时，撤销该行的编辑，不算修改
         /// </summary>
         public static void WriteChangedValues(Control ctrlParent)
         {
@@ -100,8 +101,11 @@ namespace SecAdmin
                 foreach (Binding bd in ctrl.DataBindings)
                 {
                     DataRowView drv = (bd.BindingManagerBase.Position < 0) ? null : bd.BindingManagerBase.Current as DataRowView;
-                    if (drv != null && bd.DataSourceUpdateMode != DataSourceUpdateMode.Never
-                        && Convert.ToString(System.ComponentModel.TypeDescriptor.GetProperties(ctrl)[bd.PropertyName].GetValue(ctrl)) != Convert.ToString(drv[bd.BindingMemberInfo.BindingField]))
+                    if (drv == null || bd.DataSourceUpdateMode == DataSourceUpdateMode.Never || ctrl is Label)
+                        continue;
+                    object value = System.ComponentModel.TypeDescriptor.GetProperties(ctrl)[bd.PropertyName].GetValue(ctrl);
+                    string field = Convert.ToString(drv[bd.BindingMemberInfo.BindingField]);
+                    if (!(false.Equals(value) && field == "") && Convert.ToString(value) != field)
                     {
                         if (!drvs.Contains(drv))
                         {

@@ -28,7 +28,7 @@ namespace SecAdmin.Tests
             if (withDecision)
             {
                 DataTable d = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(dr["案件ID"]));
-                d.Rows.Add(dr["案件ID"], "(示)安监管罚〔2024〕9号", "事实", "示例银行", "123", "", "", "", new DateTime(2024, 4, 1));
+                d.Rows.Add(dr["案件ID"], "(示)安监管罚〔2024〕9号", "事实", "示例银行", "123", "", "", "", new DateTime(2024, 4, 1, 14, 0, 0));
                 SecAdminInfo._WS_SecAdmin.SaveDocument(d);
             }
             BindingSource bs = new BindingSource { DataSource = dt };
@@ -116,7 +116,15 @@ namespace SecAdmin.Tests
         [Fact] public void Doc016_行政处罚告知书() => Document(16, NewCase(1), "rtb违法行为", "请填写存在问题！", 4, "违法行为");
         [Fact] public void Doc017_当事人陈述申辩笔录() => Document(17, NewCase(1), "rtb陈述申辩记录", "必须填写陈述申辩记录！", 24, "陈述申辩记录");
         [Fact] public void Doc018_听证告知书() => Document(18, NewCase(1), "rtb违法行为", "请填写存在问题！", 4, "违法行为");
-        [Fact] public void Doc019_听证会通知书() => Document(19, NewCase(1), "cbb听证会地点", "请填写听证会地点！", 10, "听证会地点");
+        /// <summary>Neither 公开 nor 不公开 is chosen: the saved notice leaves 是否公开 empty.</summary>
+        [Fact]
+        public void Doc019_听证会通知书()
+        {
+            BindingSource bs = NewCase(1);
+            Document(19, bs, "cbb听证会地点", "请填写听证会地点！", 10, "听证会地点");
+            int id = Convert.ToInt32(((DataRowView)bs.Current)["案件ID"]);
+            Assert.Equal("", SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("听证会通知书", id).Rows[0]["是否公开"].ToString());
+        }
         [Fact] public void Doc020_听证笔录() => Document(20, NewCase(1), "rtb听证记录", "请填写听证记录！", 32, "听证记录");
         [Fact] public void Doc021_听证会报告书() => Document(21, NewCase(1), "rtb听证会基本情况摘要", "请填写听证会基本情况摘要！", 7, "听证会基本情况摘要");
         [Fact] public void Doc022_案件处理呈批表() => Document(22, NewCase(1), "rtb违法事实及处罚依据", "请填写违法事实及处罚依据！", 17, "违法事实及处罚依据", "当事人的申辩意见");
@@ -133,7 +141,10 @@ namespace SecAdmin.Tests
         [Fact] public void Doc035_案件移送书() => Document(35, NewCase(1), "tbx受移送机关", "必须填写受移送机关！", 3, "受移送机关", "案情简介", "移送依据");
         [Fact] public void Doc036_案卷首页() => Document(36, NewCase(1), "rtb案由", "必须填写案由！", 5, "处理结果");
 
-        /// <summary>罚款催缴通知书 needs the case's 行政处罚决定书; only its date is edited.</summary>
+        /// <summary>
+        /// 罚款催缴通知书 needs the case's 行政处罚决定书; only its date is edited, and the decision's
+        /// date keeps its time of day.
+        /// </summary>
         [Fact]
         public void Doc028_罚款催缴通知书()
         {
@@ -151,6 +162,9 @@ namespace SecAdmin.Tests
 
             f = Open(28, bs);
             Assert.Equal(new DateTime(2024, 6, 18), ((DateTimePicker)Find(f, "dtp日期")).Value.Date);
+            Assert.Equal(new[] { "数据未发生改变，无需保存！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            int id = Convert.ToInt32(((DataRowView)bs.Current)["案件ID"]);
+            Assert.Equal(new DateTime(2024, 4, 1, 14, 0, 0), SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("罚款催缴通知书", id).Rows[0]["行政处罚决定日期"]);
             string printed = Ui.Printed(() => Assert.Empty(Ui.Modals(() => Ui.Click(f, "btnPrint"))));
             f.Close();
             Assert.Contains("P7: (示)安监管罚〔2024〕9号\n", printed);
