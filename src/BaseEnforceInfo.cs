@@ -225,12 +225,13 @@ namespace SecAdmin
             }
 
             // The created COM object is cast straight to the Excel Application interface, so this
-            // call fails outright when Excel is not installed, before the try block is reached.
-            Microsoft.Office.Interop.Excel.Application excel
-                = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
+            // call fails outright when Excel is not installed; made inside the try block, it then
+            // shows the install hint.
+            Microsoft.Office.Interop.Excel.Application excel = null;
 
             try
             {
+                excel = (Microsoft.Office.Interop.Excel.Application)System.Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046")));
                 excel.Visible = false;
                 excel.AlertBeforeOverwriting = false;
                 // With alerts off, SaveAs replaces an existing file of the same name on the
@@ -351,9 +352,12 @@ namespace SecAdmin
             {
                 // Excel is closed and quit on every path, so no hidden Excel process is left
                 // behind after an error.
-                excel.Visible = false;
-                excel.Workbooks.Close();
-                excel.Quit();
+                if (excel != null)
+                {
+                    excel.Visible = false;
+                    excel.Workbooks.Close();
+                    excel.Quit();
+                }
             }
         }
 
@@ -366,10 +370,11 @@ namespace SecAdmin
                 return;
             }
 
-            Microsoft.Office.Interop.Word.Application word = new Microsoft.Office.Interop.Word.Application();
+            Microsoft.Office.Interop.Word.Application word = null;
             Microsoft.Office.Interop.Word.Document doc = null;
             try
             {
+                word = new Microsoft.Office.Interop.Word.Application();
                 word.Visible = false;
                 doc = word.Documents.Open(strTemplateFile);
 
@@ -411,7 +416,8 @@ namespace SecAdmin
                 // The template is closed unchanged and Word quits on every path.
                 if (doc != null)
                     doc.Close(Microsoft.Office.Interop.Word.WdSaveOptions.wdDoNotSaveChanges);
-                word.Quit();
+                if (word != null)
+                    word.Quit();
             }
         }
 
