@@ -169,7 +169,7 @@ namespace SecAdmin
                     {
                         if (col.Visible)
                         {
-                            cmd.Parameters.AddWithValue("@P" + iColIndex.ToString(), dr.Cells[col.Name].Value);
+                            cmd.Parameters.AddWithValue("@P" + iColIndex.ToString(), dr.Cells[col.Name].Value ?? DBNull.Value);
                             iColIndex++;
                         }
                     }
