@@ -273,9 +273,9 @@ namespace SecAdmin
             try
             { 
                 FrmSelectIllegal frmSelectIllegal = new FrmSelectIllegal();
-                // When Tag is null, Convert.ToInt32 gives 0, and the selector opens with no
+                // When Tag is null or DBNull, the ID is 0, and the selector opens with no
                 // preselection.
-                frmSelectIllegal.illegalID = Convert.ToInt32(tbx违法行为.Tag);
+                frmSelectIllegal.illegalID = (tbx违法行为.Tag is DBNull) ? 0 : Convert.ToInt32(tbx违法行为.Tag);
                 if (frmSelectIllegal.ShowDialog() == DialogResult.OK)
                 {
                     FillCaseReasonDetailInfo(frmSelectIllegal.illegalID);
@@ -292,7 +292,7 @@ namespace SecAdmin
         // 设置行政处罚信息
         private void btnPunish_Click(object sender, EventArgs e)
         {
-            if (tbx违法行为.Tag == null)
+            if (tbx违法行为.Tag == null || tbx违法行为.Tag is DBNull)
             {
                 MessageBox.Show("请先选择违法行为，再设置行政处罚信息！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
