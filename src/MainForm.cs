@@ -73,8 +73,8 @@ namespace SecAdmin
                     if (tsb.Name == ((ToolStripButton)sender).Name)
                     {
                         // Clicking the button that is already checked returns early, so the tree
-                        // and the open module are not rebuilt.
-                        if (tsb.Checked) return;
+                        // and the open module are not rebuilt; menu "4" still reloads its case list.
+                        if (tsb.Checked && tsb.Name != "4") return;
                         tsb.Checked = true;
                     }
                     else
@@ -117,7 +117,7 @@ namespace SecAdmin
             if (((ToolStripButton)sender).Name == "4")        //当选中的菜单是案件查询列表的时候启动案件列表的查询
             {
                 ucEnforceList _ucEnforceList = new ucEnforceList();
-                splitContainer1.Panel2.Controls.Clear();
+                ClearPanel2();
                 _ucEnforceList.Left = 4;
                 _ucEnforceList.Top = 6;
                 _ucEnforceList.Width = splitContainer1.Panel2.Width - (_ucEnforceList.Left * 2);
@@ -166,7 +166,7 @@ namespace SecAdmin
                     Assembly asm = Assembly.GetAssembly(Ty);
                     BaseUserControl uc = (BaseUserControl)asm.CreateInstance(EntryName);
 
-                    splitContainer1.Panel2.Controls.Clear();
+                    ClearPanel2();
                     // A margin of 4 at the sides and 6 at top and bottom: a 753x587 panel gives a
                     // 745x575 control, which then follows the panel through the anchors.
                     uc.Left = 4;
@@ -200,7 +200,7 @@ namespace SecAdmin
         private void Button首页_Click(object sender, EventArgs e)
         {
             ucMain _ucMain = new ucMain();
-            splitContainer1.Panel2.Controls.Clear();
+            ClearPanel2();
             _ucMain.Left = 4;
             _ucMain.Top = 6;
             _ucMain.Width = splitContainer1.Panel2.Width - (_ucMain.Left * 2);
@@ -213,7 +213,7 @@ namespace SecAdmin
         private void btn更改密码_Click(object sender, EventArgs e)
         {
             ucChangePwd _ucChangePwd = new ucChangePwd();
-            splitContainer1.Panel2.Controls.Clear();
+            ClearPanel2();
             _ucChangePwd.Left = 4;
             _ucChangePwd.Top = 6;
             _ucChangePwd.Width = splitContainer1.Panel2.Width - (_ucChangePwd.Left * 2);
@@ -221,6 +221,14 @@ namespace SecAdmin
             _ucChangePwd.Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
             splitContainer1.Panel2.Controls.Add(_ucChangePwd);
             _ucChangePwd.InitControls();
+        }
+
+        private void ClearPanel2()
+        {
+            while (splitContainer1.Panel2.Controls.Count > 0)
+            {
+                splitContainer1.Panel2.Controls[0].Dispose();
+            }
         }
 
         private System.ComponentModel.IContainer components = null;

@@ -59,9 +59,14 @@ namespace SecAdmin.Tests
                 Assert.All(root.Nodes.Cast<TreeNode>(), n => Assert.Contains(n.Name, allowed));
                 Assert.Contains("用户不具备此项功能权限！若您需要本功能权限，请联系系统管理员为您分配！", boxes);
                 Assert.IsType<ucEnforceList>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
+                Assert.True(home.IsDisposed);
 
                 Ui.Click(main, "Button首页");
                 Assert.IsType<ucMain>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
+
+                // 案件管理, still checked, brings the case list back.
+                Ui.Modals(() => menu.Items["4"].PerformClick());
+                Assert.IsType<ucEnforceList>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
             }
         }
 
