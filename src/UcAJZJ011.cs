@@ -375,7 +375,7 @@ namespace SecAdmin
                 //将安监局安全检查表2中有隐患的情况在rtb违法违规行为和事故隐患
                 string str = "";
                 System.Data.DataTable dtDetail = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(
-                    Convert.ToInt32(dt.Rows[0]["政府部门安全检查ID"]));
+                    Convert.ToInt32(((System.Data.DataRowView)bs.Current)["政府部门安全检查ID"]));
                 foreach (System.Data.DataRow drDetail in dtDetail.Rows)
                 {
                     if (Convert.ToBoolean(drDetail["是否检查"]) == true)
@@ -417,7 +417,7 @@ namespace SecAdmin
                 //将安监局安全检查表3中各隐患的整改要求填入rtb处理决定
                 string str = "";
                 System.Data.DataTable dtDetail = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(
-                    Convert.ToInt32(dt.Rows[0]["政府部门安全检查ID"]));
+                    Convert.ToInt32(((System.Data.DataRowView)bs.Current)["政府部门安全检查ID"]));
                 foreach (System.Data.DataRow drDetail in dtDetail.Rows)
                 {
                     if (Convert.ToBoolean(drDetail["是否检查"]) == true)
