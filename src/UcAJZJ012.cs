@@ -306,7 +306,7 @@ namespace SecAdmin
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 string strInfo = "";
-                DataTable dt详细 = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(Convert.ToInt32(dt.Rows[0]["政府部门安全检查ID"]));
+                DataTable dt详细 = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(Convert.ToInt32(((DataRowView)bs.Current)["政府部门安全检查ID"]));
                 foreach (DataRow dr in dt详细.Rows)
                 {
                     // Only items marked as checked are collected, one per CRLF-ended line. The
