@@ -135,6 +135,9 @@ namespace SecAdmin
                 return;
             }
 
+            if (dt == null)
+                ShowData();
+
             // Pushes the pending control edit into dt. Without it, GetChanges would miss the last
             // change.
             bs.EndEdit();
@@ -187,6 +190,9 @@ namespace SecAdmin
                 MessageBox.Show("你尚未制作行政处罚决定书，因此不能制作本文书！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+
+            if (dt == null)
+                ShowData();
 
             // Printing uses the saved row only, so any unsaved edit, including a fresh default
             // row, blocks it.
