@@ -288,10 +288,11 @@ namespace SecAdmin
                 return;
             }
 
-            Microsoft.Office.Interop.Excel.Application app = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Application app = null;
             
             try
             {
+                app = new Microsoft.Office.Interop.Excel.Application();
                 app.Visible = false;
                 app.AlertBeforeOverwriting = false;
                 app.DisplayAlerts = false;
@@ -386,11 +387,14 @@ namespace SecAdmin
             }
             finally
             {
-                app.Visible = false;
-                // Closing and quitting run on success and on error alike, so the hidden Excel
-                // instance does not stay open after a failed export.
-                app.Workbooks.Close();
-                app.Quit();
+                if (app != null)
+                {
+                    app.Visible = false;
+                    // Closing and quitting run on success and on error alike, so the hidden Excel
+                    // instance does not stay open after a failed export.
+                    app.Workbooks.Close();
+                    app.Quit();
+                }
             }
         }
 

@@ -197,9 +197,10 @@ namespace SecAdmin
         {
             string exceltemplate = Application.StartupPath + "\\模板\\037_卷内目录.xls";
 
-            Microsoft.Office.Interop.Excel.Application xapp = new Microsoft.Office.Interop.Excel.Application();
+            Microsoft.Office.Interop.Excel.Application xapp = null;
             try
             {
+                xapp = new Microsoft.Office.Interop.Excel.Application();
                 // Hidden, with alerts off, so no Excel dialog stops the fill-in.
                 xapp.Visible = false;
                 xapp.AlertBeforeOverwriting = false;
@@ -264,9 +265,12 @@ namespace SecAdmin
             }
             finally
             {
-                xapp.Visible = false;
-                xapp.Workbooks.Close();
-                xapp.Quit();
+                if (xapp != null)
+                {
+                    xapp.Visible = false;
+                    xapp.Workbooks.Close();
+                    xapp.Quit();
+                }
             }
         }
 
