@@ -324,7 +324,7 @@ namespace SecAdmin
             {
                 string 检查内容 = "";
                 string 隐患情况 = "";
-                DataTable dt_安监检查明细 = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(Convert.ToInt32(dt_安监检查.Rows[0]["政府部门安全检查ID"]));
+                DataTable dt_安监检查明细 = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(Convert.ToInt32((bd.Current as DataRowView)["政府部门安全检查ID"]));
                 foreach (DataRow dr in dt_安监检查明细.Rows)
                 {
                     // Only items flagged as checked contribute, each giving one line to both
