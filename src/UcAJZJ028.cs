@@ -132,6 +132,9 @@ namespace SecAdmin
                 return;
             }
 
+            if (dt == null)
+                ShowData();
+
             // EndEdit commits the pending edit from the date picker into the row. Without it,
             // GetChanges would miss the last edit.
             bs.EndEdit();
@@ -181,6 +184,8 @@ namespace SecAdmin
                 MessageBox.Show("你尚未制作行政处罚决定书，因此不能制作本文书！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            if (dt == null)
+                ShowData();
             // A freshly prefilled notice is an Added row, so printing stays blocked until it has
             // been saved once.
             if (dt.GetChanges() != null)
