@@ -35,6 +35,28 @@ namespace SecAdmin.Tests
             return CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyChecksByConditions(dt查询条件);
         }
 
+        /// <summary>A copy of the seeded check (company 1) for the case, with one checked item.</summary>
+        static void AddCheck(int 案件ID, string 检查内容, string 隐患情况, string 整改要求)
+        {
+            DataTable check = Checks(1);
+            DataRow dr = check.Rows.Add(check.Rows[0].ItemArray);
+            dr["政府部门安全检查ID"] = SysAdminInfo._WS_SysAdmin.GetCounter("政府部门安全检查");
+            dr["案件ID"] = 案件ID;
+            check.Rows.RemoveAt(0);
+            CorpAdminInfo._WS_CorpAdmin.SaveAdminSafetyChecks(check);
+
+            DataTable items = CorpAdminInfo._WS_CorpAdmin.GetAdminSafetyCheckDetailByAdminSafetyCheckID(1).Clone();
+            DataRow item = items.NewRow();
+            item["明细ID"] = SysAdminInfo._WS_SysAdmin.GetCounter("政府部门安全检查明细");
+            item["政府部门安全检查ID"] = dr["政府部门安全检查ID"];
+            item["检查内容"] = 检查内容;
+            item["是否检查"] = true;
+            item["隐患情况"] = 隐患情况;
+            item["整改要求"] = 整改要求;
+            items.Rows.Add(item);
+            CorpAdminInfo._WS_CorpAdmin.SaveAdminSafetyCheckDetails(items);
+        }
+
         static DataGridViewCellCollection Row(Form f, int i) => Ui.Get<DataGridView>(f, "dgvList").Rows[i].Cells;
 
         /// <summary>
@@ -116,6 +138,34 @@ namespace SecAdmin.Tests
             Assert.Equal("三日内完成全员安全教育培训\n停止其特种作业，复审合格后方可上岗\n",
                 Ui.Get<RichTextBox>(uc, "rtb处理决定").Text.Replace("\r\n", "\n"));
             Assert.Equal("三日内完成全员安全教育培训\n停止其特种作业，复审合格后方可上岗\n", Saved(doc, "现场处理措施决定书", "处理决定"));
+        }
+
+        /// <summary>
+        /// With two checks on a case, each list opens on the later one, and 010, 011 and 012 take
+        /// the items of that check.
+        /// </summary>
+        [Fact]
+        public void SeveralChecks_DocumentsTakeTheItemsOfTheCheckTheListShowed()
+        {
+            Ui.Login();
+            BindingSource bs = DocumentTests.NewCase(1);
+            int 案件ID = (int)((DataRowView)bs.Current)["案件ID"];
+            AddCheck(案件ID, "早先的检查", "早先的隐患", "早先的整改要求");
+            AddCheck(案件ID, "后来的检查", "后来的隐患", "后来的整改要求");
+            var lists = new (int 文书ID, string list, string dialog, string box, string text)[]
+            {
+                (10, "检查任务清单", "FrmEditAdminSafetyCheck1", "rtb检查情况", "检查内容：\n后来的检查\n\n隐患情况：\n后来的隐患\n"),
+                (11, "安全隐患清单", "FrmEditAdminSafetyCheck2", "rtb违法违规行为和事故隐患", "后来的隐患\n"),
+                (11, "隐患整改清单", "FrmEditAdminSafetyCheck3", "rtb处理决定", "后来的整改要求\n"),
+                (12, "安全隐患清单", "FrmEditAdminSafetyCheck2", "rtb存在问题", "后来的隐患\n"),
+            };
+            foreach (var c in lists)
+            {
+                FrmEditDocument doc = DocumentTests.Open(c.文书ID, bs);
+                Ui.Modals(() => Ui.Click(Uc(doc), "btn" + c.list), (c.dialog, f => Ui.Click(f, "btnOK")));
+                Assert.Equal(c.text, Ui.Get<RichTextBox>(Uc(doc), c.box).Text.Replace("\r\n", "\n"));
+                doc.Close();
+            }
         }
 
         [Fact]
