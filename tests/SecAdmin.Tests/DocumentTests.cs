@@ -26,14 +26,17 @@ namespace SecAdmin.Tests
             SecAdminInfo._WS_SecAdmin.SaveEnforcement(dt.GetChanges());
             dt.AcceptChanges();
             if (withDecision)
-            {
-                DataTable d = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(dr["案件ID"]));
-                d.Rows.Add(dr["案件ID"], "(示)安监管罚〔2024〕9号", "事实", "示例银行", "123", "", "", "", new DateTime(2024, 4, 1, 14, 0, 0));
-                SecAdminInfo._WS_SecAdmin.SaveDocument(d);
-            }
+                AddDecision(Convert.ToInt32(dr["案件ID"]));
             BindingSource bs = new BindingSource { DataSource = dt };
             bs.Position = bs.Find("案件ID", dr["案件ID"]);
             return bs;
+        }
+
+        static void AddDecision(int 案件ID)
+        {
+            DataTable d = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", 案件ID);
+            d.Rows.Add(案件ID, "(示)安监管罚〔2024〕9号", "事实", "示例银行", "123", "", "", "", new DateTime(2024, 4, 1, 14, 0, 0));
+            SecAdminInfo._WS_SecAdmin.SaveDocument(d);
         }
 
         internal static FrmEditDocument Open(int id, BindingSource bs)
@@ -148,9 +151,16 @@ namespace SecAdmin.Tests
         [Fact]
         public void Doc028_罚款催缴通知书()
         {
+            // 028 and 032, opened before the decision is made (at another desk), save once it is.
             FrmEditDocument f = null;
-            Assert.Equal(new[] { "你尚未制作行政处罚决定书，因此不能制作本文书！" }, Ui.Modals(() => f = Open(28, NewCase(1))));
-            f.Close();
+            foreach (int 文书ID in new[] { 28, 32 })
+            {
+                BindingSource before = NewCase(1);
+                Assert.Equal(new[] { "你尚未制作行政处罚决定书，因此不能制作本文书！" }, Ui.Modals(() => f = Open(文书ID, before)));
+                AddDecision(Convert.ToInt32(((DataRowView)before.Current)["案件ID"]));
+                Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+                f.Close();
+            }
             BindingSource bs = NewCase(1, true);
             f = Open(28, bs);
             Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(f, "btnPrint")));
