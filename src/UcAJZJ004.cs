@@ -167,7 +167,7 @@ namespace SecAdmin
                 // Template 4 is shared with ShowTemplateData and SaveTemplateData. Environment
                 // variables are substituted only here, when a new row is built, so template mode
                 // shows the raw <%...%> markers.
-                dr["勘验情况"] = ReplEnvVariable(GetTemplateText(4, "勘验情况"));
+                dr["勘验情况"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.勘验笔录, "勘验情况"));
 
                 dt.Rows.Add(dr);
             }
@@ -267,13 +267,13 @@ namespace SecAdmin
 
         public override void ShowTemplateData()
         {
-            this.rtb勘验情况.Text = GetTemplateText(4, "勘验情况");
+            this.rtb勘验情况.Text = GetTemplateText((int)执法文书类型.勘验笔录, "勘验情况");
         }
 
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(4, "勘验情况", this.rtb勘验情况.Text);
+            SetTemplateText((int)执法文书类型.勘验笔录, "勘验情况", this.rtb勘验情况.Text);
         }
 
 

@@ -54,18 +54,18 @@ namespace SecAdmin
                 dr["案件ID"] = bvr["案件ID"];
                 // Placeholders are replaced only in the two fields that have insertion menus. The
                 // other templates are copied as stored.
-                dr["案件基本情况"] = ReplEnvVariable(GetTemplateText(8, "案件基本情况"));
-                dr["证据名称及数量"] = GetTemplateText(8, "证据名称及数量");
-                dr["提请理由及依据"] = GetTemplateText(8, "提请理由及依据");
-                dr["承办人意见"] = ReplEnvVariable(GetTemplateText(8, "承办人意见"));
+                dr["案件基本情况"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "案件基本情况"));
+                dr["证据名称及数量"] = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "证据名称及数量");
+                dr["提请理由及依据"] = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "提请理由及依据");
+                dr["承办人意见"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "承办人意见"));
                 // Joins the two officers' names, e.g. 甲 and 乙 give "甲、乙". All three signing dates
                 // default to the case filing date.
                 dr["承办人签名"] = bvr["执法人1姓名"].ToString() + "、" + bvr["执法人2姓名"].ToString();
                 dr["承办人签名日期"] = bvr["立案日期"];
-                dr["审核意见"] = GetTemplateText(8, "审核意见");
+                dr["审核意见"] = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审核意见");
                 dr["审核人签名"] = "";
                 dr["审核人签名日期"] = bvr["立案日期"];
-                dr["审批意见"] = GetTemplateText(8, "审批意见");
+                dr["审批意见"] = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审批意见");
                 dr["审批人签名"] = "";
                 dr["审批人签名日期"] = bvr["立案日期"];
 
@@ -153,22 +153,22 @@ namespace SecAdmin
         public override void ShowTemplateData()
         {
             // Template mode shows the raw template text, so any placeholders stay unreplaced.
-            tbx案件基本情况.Text = GetTemplateText(8, "案件基本情况");
-            tbx证据名称及数量.Text = GetTemplateText(8, "证据名称及数量");
-            tbx提请理由及依据.Text = GetTemplateText(8, "提请理由及依据");
-            tbx承办人意见.Text = GetTemplateText(8, "承办人意见");
-            tbx审核意见.Text = GetTemplateText(8, "审核意见");
-            tbx审批意见.Text = GetTemplateText(8, "审批意见");
+            tbx案件基本情况.Text = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "案件基本情况");
+            tbx证据名称及数量.Text = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "证据名称及数量");
+            tbx提请理由及依据.Text = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "提请理由及依据");
+            tbx承办人意见.Text = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "承办人意见");
+            tbx审核意见.Text = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审核意见");
+            tbx审批意见.Text = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审批意见");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(8, "案件基本情况", tbx案件基本情况.Text);
-            SetTemplateText(8, "证据名称及数量", tbx证据名称及数量.Text);
-            SetTemplateText(8, "提请理由及依据", tbx提请理由及依据.Text);
-            SetTemplateText(8, "承办人意见", tbx承办人意见.Text);
-            SetTemplateText(8, "审核意见", tbx审核意见.Text);
-            SetTemplateText(8, "审批意见", tbx审批意见.Text);
+            SetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "案件基本情况", tbx案件基本情况.Text);
+            SetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "证据名称及数量", tbx证据名称及数量.Text);
+            SetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "提请理由及依据", tbx提请理由及依据.Text);
+            SetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "承办人意见", tbx承办人意见.Text);
+            SetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审核意见", tbx审核意见.Text);
+            SetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审批意见", tbx审批意见.Text);
         }
 
 

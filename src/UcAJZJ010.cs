@@ -76,7 +76,7 @@ namespace SecAdmin
 
                 // Placeholders in the template text are replaced here for the record.
                 // ShowTemplateData loads the same text raw so the template itself can be edited.
-                dr["检查情况"] = ReplEnvVariable(GetTemplateText(10, "检查情况"));
+                dr["检查情况"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.现场检查记录, "检查情况"));
                 
                 dr["日期"] = drview["立案日期"];
                 // The new row stays in the Added state until saved, so a freshly prefilled record
@@ -178,14 +178,14 @@ namespace SecAdmin
         {
             // Raw template text with its <%…%> placeholders kept, so SaveTemplateData stores them
             // unreplaced.
-            rtb检查情况.Text = GetTemplateText(10, "检查情况");
+            rtb检查情况.Text = GetTemplateText((int)执法文书类型.现场检查记录, "检查情况");
         }
         /// <summary>
         /// 保存模板数据
         /// </summary>
         public override void SaveTemplateData()
         {
-            SetTemplateText(10, "检查情况", rtb检查情况.Text);
+            SetTemplateText((int)执法文书类型.现场检查记录, "检查情况", rtb检查情况.Text);
         }
         #endregion
 

@@ -75,9 +75,9 @@ namespace SecAdmin
                 dr["案号"] = string.Format("({0})安监管强措〔{1}〕{2}号", drv["地区简称"], drv["年份"], drv["序数"]);
                 // Placeholders are replaced in 存在问题 and 强制措施 only; 处理依据 is copied from the
                 // template as it stands.
-                dr["存在问题"] = ReplEnvVariable(GetTemplateText(14, "存在问题"));
-                dr["处理依据"] = GetTemplateText(14, "处理依据");
-                dr["强制措施"] = ReplEnvVariable(GetTemplateText(14, "强制措施"));
+                dr["存在问题"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.强制措施决定书, "存在问题"));
+                dr["处理依据"] = GetTemplateText((int)执法文书类型.强制措施决定书, "处理依据");
+                dr["强制措施"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.强制措施决定书, "强制措施"));
                 // This assumes the 执法机构 table holds at least one row.
                 dr["人民政府"] = SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["人民政府"];
                 dr["上级机关"] = SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["上级机关"];
@@ -143,16 +143,16 @@ namespace SecAdmin
         {
             // Template 14 must match the template read in ShowData and written in
             // SaveTemplateData.
-            rtb存在问题.Text = GetTemplateText(14, "存在问题");
-            tbx处理依据.Text = GetTemplateText(14, "处理依据");
-            rtb强制措施.Text = GetTemplateText(14, "强制措施");
+            rtb存在问题.Text = GetTemplateText((int)执法文书类型.强制措施决定书, "存在问题");
+            tbx处理依据.Text = GetTemplateText((int)执法文书类型.强制措施决定书, "处理依据");
+            rtb强制措施.Text = GetTemplateText((int)执法文书类型.强制措施决定书, "强制措施");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(14, "存在问题", rtb存在问题.Text);
-            SetTemplateText(14, "处理依据", tbx处理依据.Text);
-            SetTemplateText(14, "强制措施", rtb强制措施.Text);
+            SetTemplateText((int)执法文书类型.强制措施决定书, "存在问题", rtb存在问题.Text);
+            SetTemplateText((int)执法文书类型.强制措施决定书, "处理依据", tbx处理依据.Text);
+            SetTemplateText((int)执法文书类型.强制措施决定书, "强制措施", rtb强制措施.Text);
         }
 
         public override void PrintOnBlankPaper()

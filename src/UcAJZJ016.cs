@@ -53,7 +53,7 @@ namespace SecAdmin
                     drv案件["地区简称"], drv案件["年份"], drv案件["序数"]);
                 // A new notice gets the template text with its variables replaced.
                 // ShowTemplateData shows the raw text with the tokens left in.
-                dr["违法行为"] = ReplEnvVariable(GetTemplateText(16, "违法行为"));
+                dr["违法行为"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.行政处罚告知书, "违法行为"));
                 dr["执法单位"] = drv案件["执法机构"];
                 // Contact fields come from the first 执法机构 row of the current user's data, and that
                 // table must have at least one row.
@@ -128,12 +128,12 @@ namespace SecAdmin
 
         public override void ShowTemplateData()
         {
-            this.rtb违法行为.Text = GetTemplateText(16, "违法行为");
+            this.rtb违法行为.Text = GetTemplateText((int)执法文书类型.行政处罚告知书, "违法行为");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(16, "违法行为", this.rtb违法行为.Text);
+            SetTemplateText((int)执法文书类型.行政处罚告知书, "违法行为", this.rtb违法行为.Text);
         }
 
         public override void PrintOnBlankPaper()

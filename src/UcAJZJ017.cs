@@ -116,7 +116,7 @@ namespace SecAdmin
                 // A new record gets template 17 with its environment variables filled in.
                 // ShowTemplateData loads the same text without substitution, for editing the
                 // template itself.
-                dr["陈述申辩记录"] = ReplEnvVariable(GetTemplateText(17, "陈述申辩记录"));
+                dr["陈述申辩记录"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.当事人陈述申辩笔录, "陈述申辩记录"));
                 dr["日期"] = drv["立案日期"];
                 // The new row stays in the Added state, so SaveData sees changes to send and
                 // printing is refused until the row has been saved once.
@@ -201,12 +201,12 @@ namespace SecAdmin
 
         public override void ShowTemplateData()
         {
-            this.rtb陈述申辩记录.Text = GetTemplateText(17, "陈述申辩记录");
+            this.rtb陈述申辩记录.Text = GetTemplateText((int)执法文书类型.当事人陈述申辩笔录, "陈述申辩记录");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(17, "陈述申辩记录", this.rtb陈述申辩记录.Text);
+            SetTemplateText((int)执法文书类型.当事人陈述申辩笔录, "陈述申辩记录", this.rtb陈述申辩记录.Text);
         }
 
         public override void PrintOnBlankPaper()

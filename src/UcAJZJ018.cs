@@ -84,7 +84,7 @@ namespace SecAdmin
                 dr["案号"] = string.Format("({0})安监管听告〔{1}〕{2}号", current["地区简称"], current["年份"], current["序数"]);
                 // Offence text starts from template 18 with its <%...%> variables replaced;
                 // template mode edits the raw text instead.
-                dr["违法行为"] = ReplEnvVariable(GetTemplateText(18, "违法行为"));
+                dr["违法行为"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.听证告知书, "违法行为"));
                 dr["执法单位"] = current["执法机构"];
                 // Contact defaults come from the first row of the current user's 执法机构 table; that
                 // table must have at least one row.
@@ -156,12 +156,12 @@ namespace SecAdmin
 
         public override void ShowTemplateData()
         {
-            rtb违法行为.Text = GetTemplateText(18, "违法行为");
+            rtb违法行为.Text = GetTemplateText((int)执法文书类型.听证告知书, "违法行为");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(18, "违法行为", rtb违法行为.Text);
+            SetTemplateText((int)执法文书类型.听证告知书, "违法行为", rtb违法行为.Text);
         }
 
         public override void PrintOnBlankPaper()

@@ -122,7 +122,7 @@ namespace SecAdmin
                 dr["其他参与人员"] = "";
                 // Placeholders in the template are replaced only for a new record.
                 // ShowTemplateData loads the raw text so the placeholders stay editable.
-                dr["听证记录"] = ReplEnvVariable(GetTemplateText(20, "听证记录"));
+                dr["听证记录"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.听证笔录, "听证记录"));
                 dr["日期"] = drv["立案日期"];
 
                 // A new row stays in the Added state, so SaveData sends it as an insert.
@@ -230,12 +230,12 @@ namespace SecAdmin
         {
             // Template number 20 and key "听证记录" must match SaveTemplateData and ShowData, or the
             // edited template is never read back.
-            this.rtb听证记录.Text = GetTemplateText(20, "听证记录");
+            this.rtb听证记录.Text = GetTemplateText((int)执法文书类型.听证笔录, "听证记录");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(20, "听证记录", this.rtb听证记录.Text);
+            SetTemplateText((int)执法文书类型.听证笔录, "听证记录", this.rtb听证记录.Text);
         }
 
         /// <summary>

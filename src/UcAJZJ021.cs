@@ -76,15 +76,15 @@ namespace SecAdmin
 
                 // Only the summary has environment variables replaced. The two opinion texts are
                 // copied unchanged.
-                dr["听证会基本情况摘要"] = ReplEnvVariable(GetTemplateText(21, "听证会基本情况摘要"));
+                dr["听证会基本情况摘要"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.听证会报告书, "听证会基本情况摘要"));
 
-                dr["听证主持人意见"] = GetTemplateText(21, "听证主持人意见");
+                dr["听证主持人意见"] = GetTemplateText((int)执法文书类型.听证会报告书, "听证主持人意见");
                 // The chair's signature defaults to the chair's name. Both signature dates start
                 // at the case's filing date.
                 dr["听证主持人签名"] = dr["主持人"];
                 dr["听证主持人签名日期"] = drv["立案日期"];
 
-                dr["负责人审核意见"] = GetTemplateText(21, "负责人审核意见");
+                dr["负责人审核意见"] = GetTemplateText((int)执法文书类型.听证会报告书, "负责人审核意见");
                 dr["负责人签名"] = "";
                 dr["负责人签名日期"] = drv["立案日期"];
                 dt.Rows.Add(dr);
@@ -152,18 +152,18 @@ namespace SecAdmin
 
         public override void ShowTemplateData()
         {
-            rtb听证会基本情况摘要.Text = GetTemplateText(21, "听证会基本情况摘要");
+            rtb听证会基本情况摘要.Text = GetTemplateText((int)执法文书类型.听证会报告书, "听证会基本情况摘要");
 
-            tbx审核意见.Text = GetTemplateText(21, "听证主持人意见");
-            tbx审批意见.Text = GetTemplateText(21, "负责人审核意见");
+            tbx审核意见.Text = GetTemplateText((int)执法文书类型.听证会报告书, "听证主持人意见");
+            tbx审批意见.Text = GetTemplateText((int)执法文书类型.听证会报告书, "负责人审核意见");
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(21, "听证会基本情况摘要", rtb听证会基本情况摘要.Text);
+            SetTemplateText((int)执法文书类型.听证会报告书, "听证会基本情况摘要", rtb听证会基本情况摘要.Text);
 
-            SetTemplateText(21, "听证主持人意见", tbx审核意见.Text);
-            SetTemplateText(21, "负责人审核意见", tbx审批意见.Text);
+            SetTemplateText((int)执法文书类型.听证会报告书, "听证主持人意见", tbx审核意见.Text);
+            SetTemplateText((int)执法文书类型.听证会报告书, "负责人审核意见", tbx审批意见.Text);
         }
 
         public override void PrintOnBlankPaper()

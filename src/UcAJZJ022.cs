@@ -97,19 +97,19 @@ namespace SecAdmin
 
               // Only these two texts pass through ReplEnvVariable; the opinion templates below are
               // stored as written.
-              dr["违法事实及处罚依据"] = ReplEnvVariable(GetTemplateText(22, "违法事实及处罚依据"));
-              dr["当事人的申辩意见"] = ReplEnvVariable(GetTemplateText(22, "当事人的申辩意见"));
+              dr["违法事实及处罚依据"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.案件处理呈批表, "违法事实及处罚依据"));
+              dr["当事人的申辩意见"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.案件处理呈批表, "当事人的申辩意见"));
 
-              dr["承办人意见"] = GetTemplateText(22, "承办人意见");
+              dr["承办人意见"] = GetTemplateText((int)执法文书类型.案件处理呈批表, "承办人意见");
               dr["承办人签名"] = drv案件["执法人1姓名"].ToString() + "、" + drv案件["执法人2姓名"].ToString();
               // All three signing dates default to the case's filing date.
               dr["承办人签名时间"] = drv案件["立案日期"];
 
-              dr["审核意见"] = GetTemplateText(22, "审核意见");
+              dr["审核意见"] = GetTemplateText((int)执法文书类型.案件处理呈批表, "审核意见");
               dr["审核人签名"] = "";
               dr["审核人签名日期"] = drv案件["立案日期"];
 
-              dr["审批意见"] = GetTemplateText(22, "审批意见");
+              dr["审批意见"] = GetTemplateText((int)执法文书类型.案件处理呈批表, "审批意见");
               dr["审批人签名"] = "";
               dr["审批人签名日期"] = drv案件["立案日期"];
 
@@ -220,14 +220,14 @@ namespace SecAdmin
         {
             // Writes to the controls directly from template 22, the same keys SaveTemplateData
             // writes.
-            this.rtb违法事实及处罚依据.Text = GetTemplateText(22, "违法事实及处罚依据");
-            this.rtb当事人的申辩意见.Text = GetTemplateText(22, "当事人的申辩意见");
+            this.rtb违法事实及处罚依据.Text = GetTemplateText((int)执法文书类型.案件处理呈批表, "违法事实及处罚依据");
+            this.rtb当事人的申辩意见.Text = GetTemplateText((int)执法文书类型.案件处理呈批表, "当事人的申辩意见");
 
-            this.tbx承办人意见.Text = GetTemplateText(22, "承办人意见");
+            this.tbx承办人意见.Text = GetTemplateText((int)执法文书类型.案件处理呈批表, "承办人意见");
 
-            this.tbx审核意见.Text = GetTemplateText(22, "审核意见");
+            this.tbx审核意见.Text = GetTemplateText((int)执法文书类型.案件处理呈批表, "审核意见");
 
-            this.tbx审批意见.Text = GetTemplateText(22, "审批意见");
+            this.tbx审批意见.Text = GetTemplateText((int)执法文书类型.案件处理呈批表, "审批意见");
         }
 
         /// <summary>
@@ -235,14 +235,14 @@ namespace SecAdmin
         /// </summary>
         public override void SaveTemplateData()
         {
-            SetTemplateText(22, "违法事实及处罚依据", this.rtb违法事实及处罚依据.Text);
-            SetTemplateText(22, "当事人的申辩意见", this.rtb当事人的申辩意见.Text);
+            SetTemplateText((int)执法文书类型.案件处理呈批表, "违法事实及处罚依据", this.rtb违法事实及处罚依据.Text);
+            SetTemplateText((int)执法文书类型.案件处理呈批表, "当事人的申辩意见", this.rtb当事人的申辩意见.Text);
 
-            SetTemplateText(22, "承办人意见", this.tbx承办人意见.Text);
+            SetTemplateText((int)执法文书类型.案件处理呈批表, "承办人意见", this.tbx承办人意见.Text);
 
-            SetTemplateText(22, "审核意见", this.tbx审核意见.Text);
+            SetTemplateText((int)执法文书类型.案件处理呈批表, "审核意见", this.tbx审核意见.Text);
 
-            SetTemplateText(22, "审批意见", this.tbx审批意见.Text);
+            SetTemplateText((int)执法文书类型.案件处理呈批表, "审批意见", this.tbx审批意见.Text);
         }
 
         /// <summary>

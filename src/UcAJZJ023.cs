@@ -78,17 +78,17 @@ namespace SecAdmin
                 // The end time defaults to 20 minutes after the start, e.g. a start of 09:50 gives
                 // 10:10.
                 dr["讨论截止时间"] = Convert.ToDateTime(dr["讨论起始时间"]).AddMinutes(20);
-                dr["讨论地点"] = GetTemplateText(23, "讨论地点");
-                dr["主持人"] = GetTemplateText(23, "主持人");
-                dr["汇报人"] = GetTemplateText(23, "汇报人");
-                dr["记录人"] = GetTemplateText(23, "记录人");
-                dr["出席人员姓名及职务"] = GetTemplateText(23, "出席人员姓名及职务");
+                dr["讨论地点"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论地点");
+                dr["主持人"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "主持人");
+                dr["汇报人"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "汇报人");
+                dr["记录人"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "记录人");
+                dr["出席人员姓名及职务"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员姓名及职务");
                 // Placeholders are substituted only here, in 讨论内容 and 讨论记录, and only when a new
                 // row is built; template text in other fields is copied unchanged.
-                dr["讨论内容"] = ReplEnvVariable(GetTemplateText(23, "讨论内容"));
-                dr["讨论记录"] = ReplEnvVariable(GetTemplateText(23, "讨论记录"));
-                dr["结论性意见"] = GetTemplateText(23, "结论性意见");
-                dr["出席人员签名"] = GetTemplateText(23, "出席人员签名");
+                dr["讨论内容"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论内容"));
+                dr["讨论记录"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论记录"));
+                dr["结论性意见"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "结论性意见");
+                dr["出席人员签名"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员签名");
                 dt.Rows.Add(dr);
             }
 
@@ -157,27 +157,27 @@ namespace SecAdmin
         public override void ShowTemplateData()
         {
             // Raw template text is shown without ReplEnvVariable, so placeholders stay editable.
-            cbb讨论地点.Text = GetTemplateText(23, "讨论地点");
-            tbx主持人.Text = GetTemplateText(23, "主持人");
-            tbx汇报人.Text = GetTemplateText(23, "汇报人");
-            tbx记录人.Text = GetTemplateText(23, "记录人");
-            tbx出席人员姓名及职务.Text = GetTemplateText(23, "出席人员姓名及职务");
-            tbx讨论内容.Text = GetTemplateText(23, "讨论内容");
-            rtb讨论记录.Text = GetTemplateText(23, "讨论记录");
-            tbx结论性意见.Text = GetTemplateText(23, "结论性意见");
-            tbx出席人员签名.Text = GetTemplateText(23, "出席人员签名");
+            cbb讨论地点.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论地点");
+            tbx主持人.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "主持人");
+            tbx汇报人.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "汇报人");
+            tbx记录人.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "记录人");
+            tbx出席人员姓名及职务.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员姓名及职务");
+            tbx讨论内容.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论内容");
+            rtb讨论记录.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论记录");
+            tbx结论性意见.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "结论性意见");
+            tbx出席人员签名.Text = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员签名");
         }
         public override void SaveTemplateData()
         {
-            SetTemplateText(23, "讨论地点", cbb讨论地点.Text);
-            SetTemplateText(23, "主持人", tbx主持人.Text);
-            SetTemplateText(23, "汇报人", tbx汇报人.Text);
-            SetTemplateText(23, "记录人", tbx记录人.Text);
-            SetTemplateText(23, "出席人员姓名及职务", tbx出席人员姓名及职务.Text);
-            SetTemplateText(23, "讨论内容", tbx讨论内容.Text);
-            SetTemplateText(23, "讨论记录", rtb讨论记录.Text);
-            SetTemplateText(23, "结论性意见", tbx结论性意见.Text);
-            SetTemplateText(23, "出席人员签名", tbx出席人员签名.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论地点", cbb讨论地点.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "主持人", tbx主持人.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "汇报人", tbx汇报人.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "记录人", tbx记录人.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员姓名及职务", tbx出席人员姓名及职务.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论内容", tbx讨论内容.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论记录", rtb讨论记录.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "结论性意见", tbx结论性意见.Text);
+            SetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员签名", tbx出席人员签名.Text);
         }
         public override void PrintOnBlankPaper()
         {

@@ -50,19 +50,19 @@ namespace SecAdmin
                 
                 // Only these two fields pass through ReplEnvVariable; the other template texts are
                 // stored as written.
-                drnew["违法事实及处罚决定"] = ReplEnvVariable(this.GetTemplateText(29, "违法事实及处罚决定"));
-                drnew["申请理由"] = ReplEnvVariable(this.GetTemplateText(29, "申请理由"));
-                drnew["承办人意见"] = GetTemplateText(29, "承办人意见");
+                drnew["违法事实及处罚决定"] = ReplEnvVariable(this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "违法事实及处罚决定"));
+                drnew["申请理由"] = ReplEnvVariable(this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "申请理由"));
+                drnew["承办人意见"] = GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "承办人意见");
                 drnew["执法人1姓名"] = dr["执法人1姓名"];
                 drnew["执法人2姓名"] = dr["执法人2姓名"];
                 // All three signature dates start at the case filing date.
                 drnew["承办人签名日期"] = dr["立案日期"];
 
-                drnew["审核意见"] = GetTemplateText(29, "审核意见");
+                drnew["审核意见"] = GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "审核意见");
                 drnew["审核人签名"] = "";
                 drnew["审核人签名日期"] = dr["立案日期"];
 
-                drnew["审批意见"] = GetTemplateText(29, "审批意见");
+                drnew["审批意见"] = GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "审批意见");
                 drnew["审批人签名"] = "";
                 drnew["审批人签名日期"] = dr["立案日期"];
                 this.dt.Rows.Add(drnew);
@@ -155,21 +155,21 @@ namespace SecAdmin
 
         public override void ShowTemplateData()
         {
-            this.rtb违法事实及处罚决定.Text = this.GetTemplateText(29, "违法事实及处罚决定");
-            this.rtb申请理由.Text = this.GetTemplateText(29, "申请理由");
-            this.tbx承办人意见.Text = this.GetTemplateText(29, "承办人意见");
-            this.tbx审核意见.Text = this.GetTemplateText(29, "审核意见");
-            this.tbx审批意见.Text = this.GetTemplateText(29, "审批意见");
+            this.rtb违法事实及处罚决定.Text = this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "违法事实及处罚决定");
+            this.rtb申请理由.Text = this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "申请理由");
+            this.tbx承办人意见.Text = this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "承办人意见");
+            this.tbx审核意见.Text = this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "审核意见");
+            this.tbx审批意见.Text = this.GetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "审批意见");
         }
 
         public override void SaveTemplateData()
         {
-            this.SetTemplateText(29, "违法事实及处罚决定", this.rtb违法事实及处罚决定.Text);
+            this.SetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "违法事实及处罚决定", this.rtb违法事实及处罚决定.Text);
 
-            this.SetTemplateText(29, "申请理由", this.rtb申请理由.Text);
-            this.SetTemplateText(29, "承办人意见", this.tbx承办人意见.Text);
-            this.SetTemplateText(29, "审核意见", this.tbx审核意见.Text);
-            this.SetTemplateText(29, "审批意见", this.tbx审批意见.Text);
+            this.SetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "申请理由", this.rtb申请理由.Text);
+            this.SetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "承办人意见", this.tbx承办人意见.Text);
+            this.SetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "审核意见", this.tbx审核意见.Text);
+            this.SetTemplateText((int)执法文书类型.延期分期缴纳罚款审批表, "审批意见", this.tbx审批意见.Text);
         }        
 
         public override void PrintOnBlankPaper()

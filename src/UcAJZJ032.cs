@@ -93,7 +93,7 @@ namespace SecAdmin
                 // Only the first penalty-decision row is used for its date and number.
                 dr["行政处罚决定日期"] = dt行政处罚决定书.Rows[0]["日期"];
                 dr["行政处罚决定书文号"] = dt行政处罚决定书.Rows[0]["案号"];
-                dr["附有关材料"] = GetTemplateText(32, "附有关材料");
+                dr["附有关材料"] = GetTemplateText((int)执法文书类型.强制执行申请书, "附有关材料");
                 dr["日期"] = drv案件["立案日期"];
                 dr["联系人"] = SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["联系人"];
                 dr["联系电话"] = SysAdminInfo._DataSet_CurrentUserData.Tables["执法机构"].Rows[0]["联系电话"]; ;
@@ -175,11 +175,11 @@ namespace SecAdmin
         }
         public override void ShowTemplateData()
         {
-            this.tbx附有关材料.Text = GetTemplateText(32, "附有关材料");
+            this.tbx附有关材料.Text = GetTemplateText((int)执法文书类型.强制执行申请书, "附有关材料");
         }
         public override void SaveTemplateData()
         {
-            SetTemplateText(32, "附有关材料", this.tbx附有关材料.Text);
+            SetTemplateText((int)执法文书类型.强制执行申请书, "附有关材料", this.tbx附有关材料.Text);
         }
 
         public override void PrintOnBlankPaper()

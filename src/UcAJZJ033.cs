@@ -81,15 +81,15 @@ namespace SecAdmin
                 // Only 处理结果 and 执行情况 go through ReplEnvVariable. These are the two boxes whose
                 // context menus insert <%variable%> tokens. The two opinion texts keep their raw
                 // template text.
-                drNew["处理结果"] = ReplEnvVariable(GetTemplateText(33, "处理结果"));
-                drNew["执行情况"] = ReplEnvVariable(GetTemplateText(33, "执行情况"));
+                drNew["处理结果"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.结案审批表, "处理结果"));
+                drNew["执行情况"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.结案审批表, "执行情况"));
                 // All three signing dates default to the filing date. Both signer names start
                 // empty.
                 drNew["承办人签名日期"] = drvCase["立案日期"];
-                drNew["审核意见"] = GetTemplateText(33, "审核意见");
+                drNew["审核意见"] = GetTemplateText((int)执法文书类型.结案审批表, "审核意见");
                 drNew["审核人签名"] = "";
                 drNew["审核人签名日期"] = drvCase["立案日期"];
-                drNew["审批意见"] = GetTemplateText(33, "审批意见");
+                drNew["审批意见"] = GetTemplateText((int)执法文书类型.结案审批表, "审批意见");
                 drNew["审批人签名"] = "";
                 drNew["审批人签名日期"] = drvCase["立案日期"];
                 dt.Rows.Add(drNew);
@@ -186,18 +186,18 @@ namespace SecAdmin
         public override void ShowTemplateData()
         {
             // Key 33 is shared with ShowData and SaveTemplateData, so keep them in step.
-            rtb处理结果.Text = GetTemplateText(33, "处理结果");
-            tbx执行情况.Text = GetTemplateText(33, "执行情况");
-            tbx审核意见.Text = GetTemplateText(33, "审核意见");
-            tbx审批意见.Text = GetTemplateText(33, "审批意见"); 
+            rtb处理结果.Text = GetTemplateText((int)执法文书类型.结案审批表, "处理结果");
+            tbx执行情况.Text = GetTemplateText((int)执法文书类型.结案审批表, "执行情况");
+            tbx审核意见.Text = GetTemplateText((int)执法文书类型.结案审批表, "审核意见");
+            tbx审批意见.Text = GetTemplateText((int)执法文书类型.结案审批表, "审批意见"); 
         }
 
         public override void SaveTemplateData()
         {
-            SetTemplateText(33, "处理结果", rtb处理结果.Text);
-            SetTemplateText(33, "执行情况", tbx执行情况.Text);
-            SetTemplateText(33, "审核意见", tbx审核意见.Text);
-            SetTemplateText(33, "审批意见", tbx审批意见.Text); 
+            SetTemplateText((int)执法文书类型.结案审批表, "处理结果", rtb处理结果.Text);
+            SetTemplateText((int)执法文书类型.结案审批表, "执行情况", tbx执行情况.Text);
+            SetTemplateText((int)执法文书类型.结案审批表, "审核意见", tbx审核意见.Text);
+            SetTemplateText((int)执法文书类型.结案审批表, "审批意见", tbx审批意见.Text); 
         }
         public override void PrintOnBlankPaper()
         {

@@ -43,19 +43,19 @@ namespace SecAdmin
                 DataRowView dv = (DataRowView)bs案件.Current;
                 DataRow dr = dt.NewRow();
                 dr["案件ID"] = dv["案件ID"];
-                dr["受移送机关"] = GetTemplateText(34, "受移送机关");
+                dr["受移送机关"] = GetTemplateText((int)执法文书类型.案件移送审批表, "受移送机关");
                 // Only these three texts go through ReplEnvVariable. The receiving authority and
                 // both opinions keep the template text unchanged.
-                dr["案情简介"] = ReplEnvVariable(GetTemplateText(34, "案情简介"));
-                dr["移送理由"] = ReplEnvVariable(GetTemplateText(34, "移送理由"));
-                dr["承办人员拟办意见"] = ReplEnvVariable(GetTemplateText(34, "承办人员拟办意见"));
+                dr["案情简介"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.案件移送审批表, "案情简介"));
+                dr["移送理由"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.案件移送审批表, "移送理由"));
+                dr["承办人员拟办意见"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.案件移送审批表, "承办人员拟办意见"));
                 // All three signing dates default to the case's 立案日期, and both signatures start
                 // empty.
                 dr["承办人签名日期"] = dv["立案日期"];
                 dr["审核意见"] = GetTemplateText (34, "审核意见");
                 dr["审核人签名"] = "";
                 dr["审核人签名日期"] = dv["立案日期"];
-                dr["审批意见"] = GetTemplateText(34, "审批意见");
+                dr["审批意见"] = GetTemplateText((int)执法文书类型.案件移送审批表, "审批意见");
                 dr["审批人签名"] = "";
                 dr["审批人签名日期"] = dv["立案日期"];
                 dt.Rows.Add(dr);
@@ -136,24 +136,24 @@ namespace SecAdmin
         }
         public override void ShowTemplateData()
         {
-            this.tbx受移送机关.Text = GetTemplateText(34, "受移送机关");
-            this.tbx案情简介.Text = GetTemplateText(34, "案情简介");
-            this.tbx移送理由.Text = GetTemplateText(34, "移送理由");
-            this.tbx承办人员拟办意见.Text = GetTemplateText(34, "承办人员拟办意见");
-            this.tbx审核意见.Text = GetTemplateText(34, "审核意见");
-            this.tbx审批意见.Text = GetTemplateText(34, "审批意见");
+            this.tbx受移送机关.Text = GetTemplateText((int)执法文书类型.案件移送审批表, "受移送机关");
+            this.tbx案情简介.Text = GetTemplateText((int)执法文书类型.案件移送审批表, "案情简介");
+            this.tbx移送理由.Text = GetTemplateText((int)执法文书类型.案件移送审批表, "移送理由");
+            this.tbx承办人员拟办意见.Text = GetTemplateText((int)执法文书类型.案件移送审批表, "承办人员拟办意见");
+            this.tbx审核意见.Text = GetTemplateText((int)执法文书类型.案件移送审批表, "审核意见");
+            this.tbx审批意见.Text = GetTemplateText((int)执法文书类型.案件移送审批表, "审批意见");
         }
         /// <summary>
         /// These six texts are what ShowData places into a new sheet.
         /// </summary>
         public override void SaveTemplateData()
         {
-            SetTemplateText(34, "受移送机关", this.tbx受移送机关.Text);
-            SetTemplateText(34, "案情简介", this.tbx案情简介.Text);
-            SetTemplateText(34, "移送理由", this.tbx移送理由.Text);
-            SetTemplateText(34, "承办人员拟办意见", this.tbx承办人员拟办意见.Text);
-            SetTemplateText(34, "审核意见", this.tbx审核意见.Text);
-            SetTemplateText(34, "审批意见", this.tbx审批意见.Text);
+            SetTemplateText((int)执法文书类型.案件移送审批表, "受移送机关", this.tbx受移送机关.Text);
+            SetTemplateText((int)执法文书类型.案件移送审批表, "案情简介", this.tbx案情简介.Text);
+            SetTemplateText((int)执法文书类型.案件移送审批表, "移送理由", this.tbx移送理由.Text);
+            SetTemplateText((int)执法文书类型.案件移送审批表, "承办人员拟办意见", this.tbx承办人员拟办意见.Text);
+            SetTemplateText((int)执法文书类型.案件移送审批表, "审核意见", this.tbx审核意见.Text);
+            SetTemplateText((int)执法文书类型.案件移送审批表, "审批意见", this.tbx审批意见.Text);
         }
         public override void PrintOnBlankPaper()
         {

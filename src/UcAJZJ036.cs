@@ -46,10 +46,10 @@ namespace SecAdmin
                 dr["案由"] = "";
                 // Only 处理结果 has environment variables replaced; 保存期限 is taken from the template as
                 // is.
-                dr["处理结果"] = ReplEnvVariable(GetTemplateText(36, "处理结果"));
+                dr["处理结果"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.案卷首页, "处理结果"));
                 dr["归档日期"] = System.DateTime.Now;
                 dr["归档号"] = cur案件["序数"];
-                dr["保存期限"] = GetTemplateText(36, "保存期限");
+                dr["保存期限"] = GetTemplateText((int)执法文书类型.案卷首页, "保存期限");
                 dt.Rows.Add(dr);
             }
             bs.DataSource = dt;
@@ -105,13 +105,13 @@ namespace SecAdmin
         {
             // Shows the raw template, not ReplEnvVariable output, so the <%...%> markers survive
             // editing and saving.
-            rtb处理结果.Text = GetTemplateText(36, "处理结果");
-            tbx保存期限.Text = GetTemplateText(36, "保存期限");
+            rtb处理结果.Text = GetTemplateText((int)执法文书类型.案卷首页, "处理结果");
+            tbx保存期限.Text = GetTemplateText((int)执法文书类型.案卷首页, "保存期限");
         }
         public override void SaveTemplateData()
         {
-            SetTemplateText(36, "处理结果", rtb处理结果.Text);
-            SetTemplateText(36, "保存期限", tbx保存期限.Text);
+            SetTemplateText((int)执法文书类型.案卷首页, "处理结果", rtb处理结果.Text);
+            SetTemplateText((int)执法文书类型.案卷首页, "保存期限", tbx保存期限.Text);
         }
         public override void PrintOnBlankPaper()
         {

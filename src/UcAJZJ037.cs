@@ -143,7 +143,7 @@ namespace SecAdmin
 
                 // The same 37 / "卷内目录" pair is used in SaveTemplateData and AutoCalc, so all three
                 // read and write one template text.
-                string text = GetTemplateText(37, "卷内目录");
+                string text = GetTemplateText((int)执法文书类型.卷内目录, "卷内目录");
                 StringReader sr = new StringReader(text);
                 dt.ReadXml(sr);
             }
@@ -167,7 +167,7 @@ namespace SecAdmin
                 dt.WriteXml(tw);
                 tw.Flush();
 
-                SetTemplateText(37, "卷内目录", tw.ToString());
+                SetTemplateText((int)执法文书类型.卷内目录, "卷内目录", tw.ToString());
             }
             catch(Exception ex)
             {
@@ -457,7 +457,7 @@ namespace SecAdmin
 
         private void AutoCalc()
         {
-            string text = GetTemplateText(37, "卷内目录");
+            string text = GetTemplateText((int)执法文书类型.卷内目录, "卷内目录");
             StringReader sr = new System.IO.StringReader(text);
             // Case ID -1 supplies the table that the template XML is read into.
             DataTable dt1 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID(执法文书类型.卷内目录.ToString(), -1);
