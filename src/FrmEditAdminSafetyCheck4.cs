@@ -69,7 +69,7 @@ namespace SecAdmin
         /// Requires the source to have a current row, since its ID selects which checklist details
         /// are loaded.
         /// </summary>
-        private void FrmCorps_Load(object sender, EventArgs e)
+        private void FrmEditAdminSafetyCheck4_Load(object sender, EventArgs e)
         {
             this.cbb执法机构.DataBindings.Add("SelectedValue", bs政府部门安全检查, "执法机构ID");
             this.cbb执法机构.DataBindings.Add("Text", bs政府部门安全检查, "检查单位");
@@ -145,7 +145,7 @@ namespace SecAdmin
         /// of the caller's table, not just this record. After a successful save nothing is left to
         /// roll back.
         /// </summary>
-        private void FrmEditCorp_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmEditAdminSafetyCheck4_FormClosing(object sender, FormClosingEventArgs e)
         {
             ((DataTable)bs政府部门安全检查.DataSource).RejectChanges();
             ((DataTable)bs检查清单.DataSource).RejectChanges();
@@ -433,8 +433,8 @@ namespace SecAdmin
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "百日安全大检查隐患排查表";
             this.WindowState = FormWindowState.Maximized;
-            this.FormClosing += new FormClosingEventHandler(this.FrmEditCorp_FormClosing);
-            this.Load += new EventHandler(this.FrmCorps_Load);
+            this.FormClosing += new FormClosingEventHandler(this.FrmEditAdminSafetyCheck4_FormClosing);
+            this.Load += new EventHandler(this.FrmEditAdminSafetyCheck4_Load);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
