@@ -49,8 +49,7 @@ namespace SecAdmin.Tests
         {
             var uc = List("zhang");
             string key = "案件序号;1;" + SysAdminInfo.GetCurrentServerTime().Year;
-            // The proxy is reached by reflection: its base type lives in System.Web.Services.
-            int last = (int)Ui.Call(typeof(SysAdminInfo).GetProperty("_WS_SysAdmin").GetValue(null), "GetCounter", key);
+            int last = SysAdminInfo._WS_SysAdmin.GetCounter(key);
             string expected = SecAdminInfo.FormatCaseNumber(last + 1, "执一");
             string refused = null, saved = null;
 
