@@ -126,7 +126,7 @@ namespace SecAdmin
             {
                 DataRow dr = SysAdminInfo._DataSet_CurrentOrganData.Tables["范文"].NewRow();
                 dr["违法行为ID"] = 违法行为ID;
-                dr["文书ID"] = (Int32)iInstruType;
+                dr["文书ID"] = iInstruType;
                 dr["项目"] = strItem;
                 dr["范文"] = strTemplateText;
                 SysAdminInfo._DataSet_CurrentOrganData.Tables["范文"].Rows.Add(dr);
@@ -296,8 +296,8 @@ namespace SecAdmin
                                 // For a cell with left 100 and width 80 and a picture 40 wide,
                                 // left = 100 + (40 - 20) = 120, so the picture sits in the middle.
                                 // Top is worked out the same way from the heights.
-                                float left = Convert.ToSingle(Convert.ToSingle(l + (width / 2 - Convert.ToSingle(tm[2]) / 2)));
-                                float top = Convert.ToSingle(Convert.ToSingle(t + (height / 2 - Convert.ToSingle(tm[3]) / 2)));
+                                float left = l + (width / 2 - Convert.ToSingle(tm[2]) / 2);
+                                float top = t + (height / 2 - Convert.ToSingle(tm[3]) / 2);
                                 sheet.Shapes.AddPicture(tm[1], 
                                     Microsoft.Office.Core.MsoTriState.msoFalse,
                                     Microsoft.Office.Core.MsoTriState.msoTrue,
@@ -439,11 +439,11 @@ namespace SecAdmin
             if (SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows.Count == 0)
                 return false;
 
-            DataRow drName = SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0];
+            DataRow dr人员权限 = SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0];
             {
                 bool bAllowCreateInstruFlag = false;
                 // Every level except "无" allows creating. An unknown level is refused.
-                switch (drName["文书编辑权限"].ToString())
+                switch (dr人员权限["文书编辑权限"].ToString())
                 {
                     case "全部":
                         bAllowCreateInstruFlag = true;
@@ -489,8 +489,8 @@ namespace SecAdmin
                 return false;
 
                 bool bCanEditFlag = false;
-                DataRow drName = SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0];
-                switch (drName["文书编辑权限"].ToString())
+                DataRow dr人员权限 = SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0];
+                switch (dr人员权限["文书编辑权限"].ToString())
                 {
                     case "全部":
                         bCanEditFlag = true;

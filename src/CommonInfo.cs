@@ -118,9 +118,7 @@ namespace SecAdmin
             sfm3 = fmstr3.Length == 0 ? "" : fmstr3.ToString();
 
  
-            string str = sfm1 + sfm2 + sfm3;
-
-            return str;
+            return sfm1 + sfm2 + sfm3;
         }
         #endregion
 

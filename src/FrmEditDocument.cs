@@ -32,18 +32,18 @@ namespace SecAdmin
         /// </summary>
         private void FrmEditDocument_Load(object sender, EventArgs e)
         {
-            string da = GetDocumentClassName(FunctionID);
-            if (da == null)
+            string strClassName = GetDocumentClassName(FunctionID);
+            if (strClassName == null)
             {
                 MessageBox.Show("查找文书模板出错：没有找到" + this.Text + "的文书模板！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 this.BeginInvoke(new MethodInvoker(this.Close));
                 return;
             }
 
-            Type ty = Type.GetType(da);
+            Type ty = Type.GetType(strClassName);
             Assembly objAssembly = Assembly.GetAssembly(ty);
 
-            ucDocument = (BaseEnforceInfo)objAssembly.CreateInstance(da);
+            ucDocument = (BaseEnforceInfo)objAssembly.CreateInstance(strClassName);
             ucDocument.bs案件 = this.bs案件;
             this.pnlDocument.Controls.Add(ucDocument);
 

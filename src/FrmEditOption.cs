@@ -44,10 +44,10 @@ namespace SecAdmin
 		/// </summary>
 		private void InitControls()
 		{
-			DataView dt = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["执法机构"]);
+			DataView dv = new DataView(SysAdminInfo._DataSet_CurrentOrganData.Tables["执法机构"]);
 			cbb执法机构.DisplayMember = "机构名称";
 			cbb执法机构.ValueMember = "执法机构ID";
-			cbb执法机构.DataSource = dt;
+			cbb执法机构.DataSource = dv;
 			cbb参数名.Items.Clear();
 			foreach (自定义参数类型 item in Enum.GetValues(typeof(自定义参数类型)))
 			{

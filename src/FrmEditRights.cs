@@ -45,8 +45,8 @@ namespace SecAdmin
                 SysAdminInfo._DataSet_CurrentOrganData.Tables["菜单功能"].DefaultView.Sort = "排序号 asc";
                 foreach (DataRowView drv菜单功能 in SysAdminInfo._DataSet_CurrentOrganData.Tables["菜单功能"].DefaultView)
                 {
-                    DataRow drField = drv菜单功能.Row;
-                    DataRow[] drs功能 = SysAdminInfo._DataSet_CurrentOrganData.Tables["功能"].Select("功能ID=" + drField["功能ID"].ToString());
+                    DataRow dr菜单功能 = drv菜单功能.Row;
+                    DataRow[] drs功能 = SysAdminInfo._DataSet_CurrentOrganData.Tables["功能"].Select("功能ID=" + dr菜单功能["功能ID"].ToString());
 
                     TreeNode childNode = new TreeNode();
                     // Every 菜单功能 row needs a matching 功能 row, or indexing [0] throws.

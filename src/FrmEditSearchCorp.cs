@@ -44,13 +44,13 @@ namespace SecAdmin
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            var c = new SecAdmin.WS_CorpAdmin.CommonDb.查询条件DataTable();
-            c.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"].ToString());
+            var dt查询条件 = new SecAdmin.WS_CorpAdmin.CommonDb.查询条件DataTable();
+            dt查询条件.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"].ToString());
             // An empty name gives "%%", which matches every company.
-            c.Add查询条件Row("企业名称 like @企业名称", "@企业名称", "%" + tbx企业名称.Text + "%");
+            dt查询条件.Add查询条件Row("企业名称 like @企业名称", "@企业名称", "%" + tbx企业名称.Text + "%");
 
             dtCorps.Clear();
-            dtCorps.Merge(CorpAdminInfo._WS_CorpAdmin.GetCorpsByConditions(c));
+            dtCorps.Merge(CorpAdminInfo._WS_CorpAdmin.GetCorpsByConditions(dt查询条件));
         }
 
         private void btnOK_Click(object sender, EventArgs e)

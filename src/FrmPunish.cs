@@ -119,8 +119,8 @@ namespace SecAdmin
 
 		private void frmPunish_Load(object sender, EventArgs e)
 		{
-			DataRow[] array = SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"].Select("违法行为ID=" + this.违法行为ID.ToString());
-			if (array.Length == 0)
+			DataRow[] drs = SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"].Select("违法行为ID=" + this.违法行为ID.ToString());
+			if (drs.Length == 0)
 			{
 				MessageBox.Show("请选择正确的违法行为！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				// Setting DialogResult while loading closes the dialog as cancelled before the
@@ -131,23 +131,22 @@ namespace SecAdmin
 			{
 				// An empty or non-numeric limit becomes 0, which turns off the range check when OK
 				// is pressed.
-				if (!int.TryParse(array[0]["罚款下限"].ToString(), out this.iMinLimit))
+				if (!int.TryParse(drs[0]["罚款下限"].ToString(), out this.iMinLimit))
 				{
 					this.iMinLimit = 0;
 				}
-				if (!int.TryParse(array[0]["罚款上限"].ToString(), out this.iMaxLimit))
+				if (!int.TryParse(drs[0]["罚款上限"].ToString(), out this.iMaxLimit))
 				{
 					this.iMaxLimit = 0;
 				}
 				// The preview starts from the stored decision text. The handlers below only
 				// replace it when the officer changes a selection or value.
 				this.lbl处罚内容.Text = this.strPunish;
-				int num = this.iPunishCode;
 				// Code 0 means custom text, and 1 to 6 map to the radio buttons. Any other code
 				// leaves the default fine option selected.
-				if (num != 0)
+				if (this.iPunishCode != 0)
 				{
-					switch (num)
+					switch (this.iPunishCode)
 					{
 					case 1:
 						this.rb罚款.Checked = true;

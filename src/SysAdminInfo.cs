@@ -319,29 +319,29 @@ namespace SecAdmin
                         // Picture content has the form "tag,path,width,height". The picture's
                         // top-left corner sits on the cell's top-left corner. If the file does not
                         // exist, the entry is silently ignored.
-                        string[] strFileName = strContent.Split(',');
+                        string[] strs = strContent.Split(',');
 
-                        if (File.Exists(strFileName[1]))
+                        if (File.Exists(strs[1]))
                         {
                             Microsoft.Office.Interop.Excel.Range rg = ws.Range[strcol + iRow];
                             rg.Select(); //要不然有可能定位到了其他的位置
 
                             float left = Convert.ToSingle(rg.Left);
                             float top = Convert.ToSingle(rg.Top);
-                            ws.Shapes.AddPicture(strFileName[1], MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, Convert.ToSingle(strFileName[2]), Convert.ToSingle(strFileName[3]));
+                            ws.Shapes.AddPicture(strs[1], MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, Convert.ToSingle(strs[2]), Convert.ToSingle(strs[3]));
                         }
                     }
                     else if (strContent.StartsWith("picImage"))
                     {
-                        string[] strFileName = strContent.Split(',');
+                        string[] strs = strContent.Split(',');
 
-                        if (File.Exists(strFileName[1]))
+                        if (File.Exists(strs[1]))
                         {
                             Microsoft.Office.Interop.Excel.Range rg = ws.Range[strcol + iRow];
                             rg.Select(); //要不然有可能定位到了其他的位置
                             float left = Convert.ToSingle(rg.Left);
                             float top = Convert.ToSingle(rg.Top);
-                            ws.Shapes.AddPicture(strFileName[1], MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, Convert.ToSingle(strFileName[2]), Convert.ToSingle(strFileName[3]));
+                            ws.Shapes.AddPicture(strs[1], MsoTriState.msoFalse, MsoTriState.msoTrue, left, top, Convert.ToSingle(strs[2]), Convert.ToSingle(strs[3]));
                         }
                     }
                     else if (strContent.StartsWith("LongLine"))
@@ -361,8 +361,8 @@ namespace SecAdmin
                         // bottom-right corner of the end cell. The end cell is given as
                         // "LongLine,row,column", so strs[1] is the row and strs[2] is the column
                         // letter.
-                        float left1 = Convert.ToSingle(Convert.ToSingle(rg1.Left) + Convert.ToSingle(rg1.Width));
-                        float top1 = Convert.ToSingle(Convert.ToSingle(rg1.Top) + Convert.ToSingle(rg1.Height));
+                        float left1 = Convert.ToSingle(rg1.Left) + Convert.ToSingle(rg1.Width);
+                        float top1 = Convert.ToSingle(rg1.Top) + Convert.ToSingle(rg1.Height);
 
                         ws.Shapes.AddLine(left0, top0, left1, top1);
                     }
