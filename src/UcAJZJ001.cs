@@ -249,9 +249,7 @@ namespace SecAdmin
         public string[] BuildPrintData(DataRow dr)
         {
             int n = 14;
-            // Resizing the empty array gives n null slots, and every one is then filled.
-            string[] pData = new string[] { };
-            Array.Resize(ref pData, n);
+            string[] pData = new string[n];
             DataRowView drv案件 = (DataRowView)bs案件.Current;
             pData[0] = drv案件["地区简称"].ToString();
             pData[1] = drv案件["年份"].ToString();
@@ -286,9 +284,9 @@ namespace SecAdmin
             // Items are built once, on the first opening, one per 环境变量 value, as "插入<%Name%>".
             if (contextMenuStrip1.Items.Count == 0)
             {
-                foreach (var var in Enum.GetValues(typeof(环境变量)))
+                foreach (var item in Enum.GetValues(typeof(环境变量)))
                 {
-                    contextMenuStrip1.Items.Add("插入<%" + var.ToString() + "%>");
+                    contextMenuStrip1.Items.Add("插入<%" + item.ToString() + "%>");
                 }
                 e.Cancel = false;
             }
@@ -313,9 +311,9 @@ namespace SecAdmin
             if (!contextMenuStrip2.Enabled) { e.Cancel = true; return; }
             if (contextMenuStrip2.Items.Count == 0)
             {
-                foreach (var var in Enum.GetValues(typeof(环境变量)))
+                foreach (var item in Enum.GetValues(typeof(环境变量)))
                 {
-                    contextMenuStrip2.Items.Add("插入<%" + var.ToString() + "%>");
+                    contextMenuStrip2.Items.Add("插入<%" + item.ToString() + "%>");
                 }
                 e.Cancel = false;
             }

@@ -407,9 +407,9 @@ namespace SecAdmin
 
             // Prints the bound document row. The case-level values are taken from bs案件 inside
             // BuildPrintData.
-            DataRowView drv案件Info = (DataRowView)bs.Current;
+            DataRowView drv = (DataRowView)bs.Current;
 
-            string[] paras = BuildPrintData(drv案件Info.Row);
+            string[] paras = BuildPrintData(drv.Row);
 
             PrintWord("005_抽样取证凭证.docx", paras);
         }

@@ -48,10 +48,10 @@ namespace SecAdmin
             // before it can be printed.
             if (dt.Rows.Count == 0)
             {
-                DataRowView bvr = (DataRowView)bs案件.Current;
+                DataRowView drv = (DataRowView)bs案件.Current;
                 DataRow dr = dt.NewRow();
 
-                dr["案件ID"] = bvr["案件ID"];
+                dr["案件ID"] = drv["案件ID"];
                 // Placeholders are replaced only in the two fields that have insertion menus. The
                 // other templates are copied as stored.
                 dr["案件基本情况"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "案件基本情况"));
@@ -60,14 +60,14 @@ namespace SecAdmin
                 dr["承办人意见"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "承办人意见"));
                 // Joins the two officers' names, e.g. 甲 and 乙 give "甲、乙". All three signing dates
                 // default to the case filing date.
-                dr["承办人签名"] = bvr["执法人1姓名"].ToString() + "、" + bvr["执法人2姓名"].ToString();
-                dr["承办人签名日期"] = bvr["立案日期"];
+                dr["承办人签名"] = drv["执法人1姓名"].ToString() + "、" + drv["执法人2姓名"].ToString();
+                dr["承办人签名日期"] = drv["立案日期"];
                 dr["审核意见"] = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审核意见");
                 dr["审核人签名"] = "";
-                dr["审核人签名日期"] = bvr["立案日期"];
+                dr["审核人签名日期"] = drv["立案日期"];
                 dr["审批意见"] = GetTemplateText((int)执法文书类型.先行登记保存证据处理审批表, "审批意见");
                 dr["审批人签名"] = "";
-                dr["审批人签名日期"] = bvr["立案日期"];
+                dr["审批人签名日期"] = drv["立案日期"];
 
                 dt.Rows.Add(dr);
             }
@@ -181,8 +181,8 @@ namespace SecAdmin
                 return;
             }
 
-            DataRowView bvr = (DataRowView)bs.Current;
-            string[] arrPrintData = BuildPrintData(bvr.Row);
+            DataRowView drv = (DataRowView)bs.Current;
+            string[] arrPrintData = BuildPrintData(drv.Row);
             PrintWord("008_先行登记保存证据处理审批表.docx", arrPrintData);
         }
 
@@ -220,9 +220,9 @@ namespace SecAdmin
             // Items are built once, on the first open, from every 环境变量 value.
             if (contextMenuStrip1.Items.Count == 0)
             {
-                foreach (环境变量 index in Enum.GetValues(typeof(环境变量)))
+                foreach (环境变量 item in Enum.GetValues(typeof(环境变量)))
                 {
-                    contextMenuStrip1.Items.Add("插入<%" + index + "%>");
+                    contextMenuStrip1.Items.Add("插入<%" + item + "%>");
                 }
 
                 e.Cancel = false;
@@ -253,9 +253,9 @@ namespace SecAdmin
 
             if (contextMenuStrip2.Items.Count == 0)
             {
-                foreach (环境变量 index in Enum.GetValues(typeof(环境变量)))
+                foreach (环境变量 item in Enum.GetValues(typeof(环境变量)))
                 {
-                    contextMenuStrip2.Items.Add("插入<%" + index + "%>");
+                    contextMenuStrip2.Items.Add("插入<%" + item + "%>");
                 }
 
                 e.Cancel = false;

@@ -236,9 +236,9 @@ namespace SecAdmin
         {
             // The length 15 gives slots 0–13 for the text fields and slot 14 for the seal. Values
             // are passed to PrintWord by position, so their order matters.
-            int i执法机关印章位置行距 = 15;
+            int iCount = 15;
 
-            string[] strValue = new string[i执法机关印章位置行距];
+            string[] strValue = new string[iCount];
 
             DataRowView rvCurrent = (DataRowView)bs案件.Current;
             strValue[0] = rvCurrent["地区简称"].ToString();

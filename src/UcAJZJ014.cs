@@ -166,9 +166,8 @@ namespace SecAdmin
             }
 
             DataRowView drv = (DataRowView)bs.Current;
-            string[] 数组;
-            数组 = BuildPrintData(drv.Row);
-            PrintWord("014_强制措施决定书.docx", 数组);
+            string[] 打印数据 = BuildPrintData(drv.Row);
+            PrintWord("014_强制措施决定书.docx", 打印数据);
         }
 
         /// <summary>
@@ -194,10 +193,10 @@ namespace SecAdmin
             a[9] = dr["人民法院"].ToString();
             a[10] = SysAdminInfo.Date2String(Convert.ToDateTime(dr["日期"]));
 
-            DataRow[] drBin = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drvA["部门ID"].ToString());
-            if (drBin.Length > 0)
+            DataRow[] drs = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drvA["部门ID"].ToString());
+            if (drs.Length > 0)
             {
-                if (Convert.ToBoolean(drBin[0]["是否打印单位公章"]))
+                if (Convert.ToBoolean(drs[0]["是否打印单位公章"]))
                 {
                     string picDestPathName = Application.StartupPath + "\\SealPicture4Print.png";
                     string strMsg = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drvA["执法机构ID"]));

@@ -178,11 +178,10 @@ namespace SecAdmin
             sPrintData[13] = SysAdminInfo.Date2String(Convert.ToDateTime(dr["日期"]));
 
             // 盖章
-            DataRow[] drUser = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drv案件["部门ID"].ToString());
-            if (drUser.Length > 0)
+            DataRow[] drs = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drv案件["部门ID"].ToString());
+            if (drs.Length > 0)
             {
-                bool bSealOn = Convert.ToBoolean(drUser[0]["是否打印单位公章"]);
-                if (bSealOn)
+                if (Convert.ToBoolean(drs[0]["是否打印单位公章"]))
                 {
                     string sPic = Application.StartupPath + "\\SealPicture4Print.png";
                     string sRlt = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drv案件["执法机构ID"]));

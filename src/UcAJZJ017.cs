@@ -230,7 +230,7 @@ namespace SecAdmin
             int itemcount = 25;
             string[] items = new string[itemcount];
 
-            DataRowView drvjs = (DataRowView)this.bs案件.Current;
+            DataRowView drv案件 = (DataRowView)this.bs案件.Current;
 
             items[0] = Convert.ToDateTime(dr["起始时间"]).Year.ToString();
             items[1] = Convert.ToDateTime(dr["起始时间"]).Month.ToString();
@@ -253,12 +253,12 @@ namespace SecAdmin
             items[16] = dr["承办人"].ToString();
             items[17] = dr["记录人"].ToString();
 
-            items[18] = drvjs["执法机构"].ToString();
-            items[19] = drvjs["执法人1姓名"].ToString();
-            items[20] = drvjs["执法人2姓名"].ToString();
-            items[21] = drvjs["执法人1证件号"].ToString();
-            items[22] = drvjs["执法人2证件号"].ToString();
-            items[23] = drvjs["案件名称"].ToString();
+            items[18] = drv案件["执法机构"].ToString();
+            items[19] = drv案件["执法人1姓名"].ToString();
+            items[20] = drv案件["执法人2姓名"].ToString();
+            items[21] = drv案件["执法人1证件号"].ToString();
+            items[22] = drv案件["执法人2证件号"].ToString();
+            items[23] = drv案件["案件名称"].ToString();
             items[24] = dr["陈述申辩记录"].ToString();
 
             return items;
