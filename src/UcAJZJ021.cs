@@ -214,9 +214,9 @@ namespace SecAdmin
             else if (contextMenuStrip1.Items.Count == 0)
             {
                 // The items are built once, on the first open, with one entry per 环境变量 value.
-                foreach (环境变量 tableName in Enum.GetValues(typeof(环境变量)))
+                foreach (环境变量 item in Enum.GetValues(typeof(环境变量)))
                 {
-                    contextMenuStrip1.Items.Add("插入<%" + tableName + "%>");
+                    contextMenuStrip1.Items.Add("插入<%" + item + "%>");
                 }
                 e.Cancel = false;
             }

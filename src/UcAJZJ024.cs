@@ -317,21 +317,21 @@ namespace SecAdmin
             // and slot 21 holds the seal image or stays null.
             int c = 22;
             string[] s = new string[c];
-            DataRowView dr1 = (DataRowView)bs案件.Current;
-            s[0] = dr1["地区简称"].ToString();
-            s[1] = dr1["年份"].ToString();
-            s[2] = dr1["序数"].ToString();
-            s[3] = dr1["当事人"].ToString();
-            s[4] = dr1["当事人地址"].ToString();
-            s[5] = dr1["当事人邮编"].ToString();
-            s[6] = dr1["当事人法定代表人"].ToString();
-            s[7] = dr1["当事人职务"].ToString();
-            s[8] = dr1["当事人联系电话"].ToString();
+            DataRowView drv案件 = (DataRowView)bs案件.Current;
+            s[0] = drv案件["地区简称"].ToString();
+            s[1] = drv案件["年份"].ToString();
+            s[2] = drv案件["序数"].ToString();
+            s[3] = drv案件["当事人"].ToString();
+            s[4] = drv案件["当事人地址"].ToString();
+            s[5] = drv案件["当事人邮编"].ToString();
+            s[6] = drv案件["当事人法定代表人"].ToString();
+            s[7] = drv案件["当事人职务"].ToString();
+            s[8] = drv案件["当事人联系电话"].ToString();
 
             s[9] = dr["违法事实及证据"].ToString();
-            s[10] = dr1["违反规定"].ToString();
-            s[11] = dr1["处罚依据"].ToString();
-            s[12] = dr1["处罚决定"].ToString();
+            s[10] = drv案件["违反规定"].ToString();
+            s[11] = drv案件["处罚依据"].ToString();
+            s[12] = drv案件["处罚决定"].ToString();
             // A ticked or empty box character for each method. A value that is neither leaves both
             // boxes empty.
             s[13] = (dr["缴款方式"].ToString() == "当场") ? "☑" : "□";
@@ -346,7 +346,7 @@ namespace SecAdmin
             s[20] = SysAdminInfo.Date2String(Convert.ToDateTime(dr["日期"]));
 
             //是否加盖公章
-            DataRow[] dr部门 = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + dr1["部门ID"].ToString());
+            DataRow[] dr部门 = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drv案件["部门ID"].ToString());
             // If no department row matches, or sealing is off for it, slot 21 stays null and no
             // seal is printed.
             if (dr部门.Length > 0)
@@ -355,7 +355,7 @@ namespace SecAdmin
                 {
                     //保存盖章图片到执行路径
                     string fileName = Application.StartupPath + "\\SealPicture4Print.png";
-                    string result = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(dr1["执法机构ID"]));
+                    string result = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drv案件["执法机构ID"]));
                     // The picture reference is set only when the call returns "OK". Any other
                     // result prints without a seal.
                     if (result == "OK")

@@ -289,8 +289,8 @@ namespace SecAdmin
             if (drs.Length > 0 && Convert.ToBoolean(drs[0]["是否打印单位公章"]))
             {
                 string localPicFile = Application.StartupPath + @"\SealPicture4Print.png";
-                string factFileName = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(rowv["执法机构ID"]));
-                if (factFileName == "OK")
+                string strResult = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(rowv["执法机构ID"]));
+                if (strResult == "OK")
                 {
                     // The "picImage,path,119,119" string is the image marker read by PrintWord.
                     // The local path is used only when the fetch reports "OK".

@@ -72,9 +72,7 @@ namespace SecAdmin
                 newRow["案件ID"] = drv["案件ID"];
                 // The parts are joined in the pattern (地区简称)安监管罚〔年份〕序数号, so a 序数 of 12 gives a
                 // number ending in 〕12号.
-                string str案号 = string.Format("({0})安监管罚〔{1}〕{2}号", drv["地区简称"], drv["年份"], drv["序数"]);
-
-                newRow["案号"] = str案号;
+                newRow["案号"] = string.Format("({0})安监管罚〔{1}〕{2}号", drv["地区简称"], drv["年份"], drv["序数"]);
                 newRow["违法事实及证据"] = ReplEnvVariable(GetTemplateText(26, "违法事实及证据"));
 
                 // The defaults come from the first 执法机构 row of the current user's data, so that
@@ -260,9 +258,9 @@ namespace SecAdmin
                 // 环境变量 value.
                 if (contextMenuStrip1.Items.Count == 0)
                 {
-                    foreach (环境变量 menu in Enum.GetValues(typeof(环境变量)))
+                    foreach (环境变量 item in Enum.GetValues(typeof(环境变量)))
                     {
-                        contextMenuStrip1.Items.Add("插入<%" + menu + "%>");
+                        contextMenuStrip1.Items.Add("插入<%" + item + "%>");
                     }
                     e.Cancel = false;
                 }

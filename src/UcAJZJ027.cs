@@ -209,8 +209,8 @@ namespace SecAdmin
                 if (Convert.ToBoolean(rs部门[0]["是否打印单位公章"]))
                 {
                     string FullLocalFile = Application.StartupPath + "\\SealPicture4Print.png";
-                    string reslt = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drv["执法机构ID"]));
-                    if (reslt == "OK")
+                    string strResult = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drv["执法机构ID"]));
+                    if (strResult == "OK")
                     {
                         PrintData[22] = "picImage," + FullLocalFile + ",119,119";
                     }

@@ -56,10 +56,10 @@ namespace SecAdmin
         //必须实现的根据主界面数据集对话框显示界面数据方法
         public override void ShowData()
         {
-            DataTable dt1;
-            dt1 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
+            DataTable dt行政处罚决定书;
+            dt行政处罚决定书 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
             // Returns before any binding is set up, so the page stays empty.
-            if (dt1.Rows.Count == 0)
+            if (dt行政处罚决定书.Rows.Count == 0)
             {
                 MessageBox.Show("你尚未制作行政处罚决定书，因此不能制作本文书！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -75,22 +75,22 @@ namespace SecAdmin
                 DataRowView dr案件 = ((DataRowView)this.bs案件.Current);
 
                 //新建一条罚款催缴通知书DataRow,其余字段置为默认值
-                DataRow dr行政处罚告知书 = dt.NewRow();
+                DataRow dr罚款催缴通知书 = dt.NewRow();
 
-                dr行政处罚告知书["案件ID"] = dr案件["案件ID"];
+                dr罚款催缴通知书["案件ID"] = dr案件["案件ID"];
                 // Case number is built from region short name, year and sequence, in the form
                 // (地区简称)安监管催〔年份〕序数号.
-                dr行政处罚告知书["案号"] = string.Format("({0})安监管催〔{1}〕{2}号", dr案件["地区简称"], dr案件["年份"], dr案件["序数"]);
-                dr行政处罚告知书["行政处罚决定日期"] = dt1.Rows[0]["日期"];
-                dr行政处罚告知书["文号"] = dt1.Rows[0]["案号"];
+                dr罚款催缴通知书["案号"] = string.Format("({0})安监管催〔{1}〕{2}号", dr案件["地区简称"], dr案件["年份"], dr案件["序数"]);
+                dr罚款催缴通知书["行政处罚决定日期"] = dt行政处罚决定书.Rows[0]["日期"];
+                dr罚款催缴通知书["文号"] = dt行政处罚决定书.Rows[0]["案号"];
                 // Deadline is the penalty decision date plus 15 calendar days, rolling into the
                 // next month as needed: a decision on the 20th of a 30-day month gives the 5th of
                 // the following month.
-                dr行政处罚告知书["缴款截止日期"] = Convert.ToDateTime(dt1.Rows[0]["日期"]).AddDays(15);
-                dr行政处罚告知书["缴款银行及账号"] = string.Format("{0}，账号：{1}", dt1.Rows[0]["缴款银行"], dt1.Rows[0]["银行账号"]);
+                dr罚款催缴通知书["缴款截止日期"] = Convert.ToDateTime(dt行政处罚决定书.Rows[0]["日期"]).AddDays(15);
+                dr罚款催缴通知书["缴款银行及账号"] = string.Format("{0}，账号：{1}", dt行政处罚决定书.Rows[0]["缴款银行"], dt行政处罚决定书.Rows[0]["银行账号"]);
                 // Notice date defaults to the case filing date.
-                dr行政处罚告知书["日期"] = dr案件["立案日期"];
-                dt.Rows.Add(dr行政处罚告知书);
+                dr罚款催缴通知书["日期"] = dr案件["立案日期"];
+                dt.Rows.Add(dr罚款催缴通知书);
             }
             this.bs.DataSource = dt;
 
@@ -123,10 +123,10 @@ namespace SecAdmin
         //需要保存数据的就实现，不需要保存数据的写成空方法
         public override void SaveData()
         {
-            DataTable dt1;
+            DataTable dt行政处罚决定书;
             // The decision is looked up again on every save and print, not reused from ShowData.
-            dt1 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
-            if (dt1.Rows.Count == 0)
+            dt行政处罚决定书 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
+            if (dt行政处罚决定书.Rows.Count == 0)
             {
                 MessageBox.Show("你尚未制作行政处罚决定书，因此不能制作本文书！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -177,9 +177,9 @@ namespace SecAdmin
         //必须实现的在没有模版时打印文书的方法
         public override void PrintOnBlankPaper()
         {
-            DataTable dt1;
-            dt1 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
-            if (dt1.Rows.Count == 0)
+            DataTable dt行政处罚决定书;
+            dt行政处罚决定书 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书", Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
+            if (dt行政处罚决定书.Rows.Count == 0)
             {
                 MessageBox.Show("你尚未制作行政处罚决定书，因此不能制作本文书！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

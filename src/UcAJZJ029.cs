@@ -71,12 +71,12 @@ namespace SecAdmin
             // The decision number is copied from the first row of the case's 行政处罚决定书 document,
             // replacing the placeholder above; with no such document the placeholder stays. Only a
             // different number is written, so a saved form still counts as unchanged.
-            DataTable dt1 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书",
+            DataTable dt行政处罚决定书 = SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚决定书",
                 Convert.ToInt32(((DataRowView)this.bs案件.Current)["案件ID"]));
 
-            if (dt1.Rows.Count > 0 && !dt.Rows[0]["处罚决定书文号"].Equals(dt1.Rows[0]["案号"]))
+            if (dt行政处罚决定书.Rows.Count > 0 && !dt.Rows[0]["处罚决定书文号"].Equals(dt行政处罚决定书.Rows[0]["案号"]))
             {
-                dt.Rows[0]["处罚决定书文号"] = dt1.Rows[0]["案号"];                
+                dt.Rows[0]["处罚决定书文号"] = dt行政处罚决定书.Rows[0]["案号"];                
             }
 
             // The row must exist before bs is bound so the controls below bind to dt.Rows[0].

@@ -450,7 +450,7 @@ namespace SecAdmin
             }
             // The row printed is the one bound to bs, which is the receipt shown on screen.
             DataRowView drv =(DataRowView)this.bs.Current;
-            String[] printArr = BuildPrintData((DataRow)drv.Row);
+            String[] printArr = BuildPrintData(drv.Row);
             // printArr keeps the slot order built in BuildPrintData, and PrintWord fills the named
             // form from it.
             PrintWord("031_文书送达回执.docx", printArr);

@@ -237,13 +237,13 @@ namespace SecAdmin
             {
                 if (Convert.ToBoolean(drs部门[0]["是否打印单位公章"]))
                 {
-                    string guid = Application.StartupPath + @"\SealPicture4Print.png";
+                    string strSealPictureName = Application.StartupPath + @"\SealPicture4Print.png";
                     string strResult = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drv案件["执法机构ID"]));
                     if (strResult == "OK")
                     {
                         // Slot 12 holds "picImage,<path>,119,119", where the path points at
                         // SealPicture4Print.png under the startup folder.
-                        strData[12] = @"picImage," + guid + @",119,119";
+                        strData[12] = @"picImage," + strSealPictureName + @",119,119";
                     }
                     else
                     {

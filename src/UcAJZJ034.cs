@@ -163,8 +163,8 @@ namespace SecAdmin
                 MessageBox.Show("请先保存、再打印！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            DataRowView cv = (DataRowView)bs.Current;
-            string[] p = BuildPrintData(cv.Row);
+            DataRowView drv = (DataRowView)bs.Current;
+            string[] p = BuildPrintData(drv.Row);
 
             PrintWord("034_案件移送审批表.docx", p);
         }
@@ -178,10 +178,10 @@ namespace SecAdmin
             
             int c = 7;
             string[] str = new string[c];
-            DataRowView cs = (DataRowView)bs案件.Current;
-            str[0] = cs["案件名称"].ToString();
-            str[1] = cs["当事人"].ToString();
-            str[2] = cs["当事人地址"].ToString();
+            DataRowView drv案件 = (DataRowView)bs案件.Current;
+            str[0] = drv案件["案件名称"].ToString();
+            str[1] = drv案件["当事人"].ToString();
+            str[2] = drv案件["当事人地址"].ToString();
             str[3] = dr["受移送机关"].ToString();
             str[4] = dr["案情简介"].ToString();
             str[5] = dr["移送理由"].ToString();

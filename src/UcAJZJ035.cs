@@ -216,30 +216,30 @@ namespace SecAdmin {
             // the seal is printed.
             int iLen = 15;
             string[] PrintData = new string[iLen];
-            DataRowView drvJZYD = (DataRowView)this.bs案件.Current;
-            PrintData[0] = drvJZYD["地区简称"].ToString();
-            PrintData[1] = drvJZYD["年份"].ToString();
-            PrintData[2] = drvJZYD["序数"].ToString();
+            DataRowView drv案件 = (DataRowView)this.bs案件.Current;
+            PrintData[0] = drv案件["地区简称"].ToString();
+            PrintData[1] = drv案件["年份"].ToString();
+            PrintData[2] = drv案件["序数"].ToString();
             PrintData[3] = dr["受移送机关"].ToString();
             // 立案日期 is split into year, month and day for the template; a null 立案日期 makes
             // Convert.ToDateTime throw.
-            PrintData[4] = Convert.ToDateTime(drvJZYD["立案日期"]).Year.ToString();
-            PrintData[5] = Convert.ToDateTime(drvJZYD["立案日期"]).Month.ToString();
-            PrintData[6] = Convert.ToDateTime(drvJZYD["立案日期"]).Day.ToString();
-            PrintData[7] = drvJZYD["案件名称"].ToString();
+            PrintData[4] = Convert.ToDateTime(drv案件["立案日期"]).Year.ToString();
+            PrintData[5] = Convert.ToDateTime(drv案件["立案日期"]).Month.ToString();
+            PrintData[6] = Convert.ToDateTime(drv案件["立案日期"]).Day.ToString();
+            PrintData[7] = drv案件["案件名称"].ToString();
             PrintData[8] = dr["案情简介"].ToString();
             PrintData[9] = dr["移送依据"].ToString();
             PrintData[10] = dr["附该案件有关材料"].ToString();
             PrintData[11] = dr["份"].ToString();
             PrintData[12] = dr["页"].ToString();
             PrintData[13] = SysAdminInfo.Date2String(Convert.ToDateTime(dr["日期"]));
-            DataRow[] drD = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drvJZYD["部门ID"].ToString());
+            DataRow[] drD = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + drv案件["部门ID"].ToString());
             if (drD.Length > 0) {
                 if (Convert.ToBoolean(drD[0]["是否打印单位公章"])) {
                     string strImagePath = Application.StartupPath + "\\SealPicture4Print.png";
                     // The seal entry holds the image path and a size of 119 by 119. It is set only
                     // when GetRemoteSealPicture returns "OK".
-                    string res = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drvJZYD["执法机构ID"]));
+                    string res = SysAdminInfo.GetRemoteSealPicture(Convert.ToInt32(drv案件["执法机构ID"]));
                     if (res == "OK")
                         PrintData[14] = "picImage," + strImagePath + ",119,119";
                     else

@@ -171,10 +171,10 @@ namespace SecAdmin
             else if (cms.Items.Count == 0)
             {
                 //生成一系列菜单
-                foreach (环境变量 var in Enum.GetValues(typeof(环境变量)))
+                foreach (环境变量 item in Enum.GetValues(typeof(环境变量)))
                 {
                     // Built once, on the first open, when the menu is still empty.
-                    cms.Items.Add("插入<%" + var.ToString() + "%>");
+                    cms.Items.Add("插入<%" + item.ToString() + "%>");
                 }
                 e.Cancel = false;
             }
@@ -185,7 +185,7 @@ namespace SecAdmin
             // Strips the "插入" prefix to paste "<%name%>" through the clipboard, replacing its
             // contents. It always lands in 处理结果, even when the shared menu was opened from 案由.
             Clipboard.SetText(e.ClickedItem.Text.Replace("插入", ""));
-            ((TextBoxBase)rtb处理结果).Paste();
+            rtb处理结果.Paste();
         }
     }
 

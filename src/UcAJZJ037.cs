@@ -415,7 +415,7 @@ namespace SecAdmin
         {
             // Both counters are Byte. The casts are unchecked by default, so a 256th entry would
             // wrap to 0.
-            Byte aa = 1;
+            Byte pageNo = 1;
             Byte i = 1;
             DataTable dt = (DataTable)dgvList.DataSource;
             // This walks the view sorted by 序号, so the current order becomes 1, 2, 3… One page per
@@ -426,9 +426,9 @@ namespace SecAdmin
 
                 DataRow dr = drv.Row;
                 dr["序号"] = i;
-                dr["页号"] = aa;
+                dr["页号"] = pageNo;
                 i = (Byte)(i + 1);
-                aa = (Byte)(aa + 1);
+                pageNo = (Byte)(pageNo + 1);
             }
             this.bs.ResetBindings(false);
         }
@@ -493,10 +493,10 @@ namespace SecAdmin
 
         private void btnBatchPrint_Click(object sender, EventArgs e)
         {
-            DialogResult xx = MessageBox.Show("请您确认是否打印目录中的全部系统内置文书？如果点“是”，所选文书会直接打印到纸上，不会显示预览界面；如果点“否”，则取消本次打印操作。",
+            DialogResult result = MessageBox.Show("请您确认是否打印目录中的全部系统内置文书？如果点“是”，所选文书会直接打印到纸上，不会显示预览界面；如果点“否”，则取消本次打印操作。",
                 "请确认", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 
-            if (xx != DialogResult.Yes) return;
+            if (result != DialogResult.Yes) return;
 
 
             DataRow[] drs1;
@@ -523,17 +523,17 @@ namespace SecAdmin
                     throw new Exception("查找文书模板出错：没有找到" +dr2["文件名称及编号"].ToString() );
                 }
 
-                string da = drs1[0]["文书类名"].ToString();
-                Type ty = Type.GetType(da);
+                string str文书类名 = drs1[0]["文书类名"].ToString();
+                Type ty = Type.GetType(str文书类名);
                 Assembly objAssembly = Assembly.GetAssembly(ty);
 
                 // The print class is created by name from the template row and bound to the same
                 // case. ShowData loads its data before printing.
-                BaseEnforceInfo ccc = (BaseEnforceInfo)objAssembly.CreateInstance(da);
-                ccc.bs案件 = this.bs案件;
+                BaseEnforceInfo uc文书 = (BaseEnforceInfo)objAssembly.CreateInstance(str文书类名);
+                uc文书.bs案件 = this.bs案件;
                 
-                ccc.ShowData();
-                ccc.PrintOnBlankPaper();
+                uc文书.ShowData();
+                uc文书.PrintOnBlankPaper();
             }
         }
 

@@ -91,20 +91,20 @@ namespace SecAdmin
 
     private void btnSearch_Click(object sender, EventArgs e)
     {
-      var c = new SecAdmin.WS_CorpAdmin.CommonDb.查询条件DataTable();
+      var dt查询条件 = new SecAdmin.WS_CorpAdmin.CommonDb.查询条件DataTable();
       // This throws when no office is selected, so the office list must have a selection before
       // searching.
-      c.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", cbb执法机构.SelectedValue.ToString());
+      dt查询条件.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", cbb执法机构.SelectedValue.ToString());
       // Values travel as parameters beside the condition text. An empty name gives "%%", which
       // matches every name, and "化工" gives "%化工%".
-      c.Add查询条件Row("企业名称 like @企业名称", "@企业名称", "%" + tbx企业名称.Text + "%");
-      c.Add查询条件Row("企业类型 = @企业类型", "@企业类型", cbb企业类型.Text);
-      c.Add查询条件Row("行业类型 = @行业类型", "@行业类型", cbb行业类型.Text);
+      dt查询条件.Add查询条件Row("企业名称 like @企业名称", "@企业名称", "%" + tbx企业名称.Text + "%");
+      dt查询条件.Add查询条件Row("企业类型 = @企业类型", "@企业类型", cbb企业类型.Text);
+      dt查询条件.Add查询条件Row("行业类型 = @行业类型", "@行业类型", cbb行业类型.Text);
 
       // Clear empties the rows but keeps the columns the grid binds to, so results replace the
       // last search rather than adding to it.
       dtCorps.Clear();
-      dtCorps.Merge(CorpAdminInfo._WS_CorpAdmin.GetCorpsByConditions(c));
+      dtCorps.Merge(CorpAdminInfo._WS_CorpAdmin.GetCorpsByConditions(dt查询条件));
     }
 
     private void btnAdd_Click(object sender, EventArgs e)

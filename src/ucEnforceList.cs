@@ -52,13 +52,13 @@ namespace SecAdmin
 
     private void btnSearch_Click(object sender, EventArgs e)
     {
-      var c = new SecAdmin.WS_SecAdmin.CommonDb.查询条件DataTable();
-      c.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"].ToString());
+      var dt查询条件 = new SecAdmin.WS_SecAdmin.CommonDb.查询条件DataTable();
+      dt查询条件.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["执法机构ID"].ToString());
       // An empty name gives "%%", which matches every case.
-      c.Add查询条件Row("案件名称 like @案件名称", "@案件名称", "%" + tbx案件名称.Text + "%");
+      dt查询条件.Add查询条件Row("案件名称 like @案件名称", "@案件名称", "%" + tbx案件名称.Text + "%");
 
       dt案件.Clear();
-      dt案件.Merge(SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(c));
+      dt案件.Merge(SecAdminInfo._WS_SecAdmin.GetEnforcementsByConditions(dt查询条件));
     }
 
     private void btnAdd_Click(object sender, EventArgs e)

@@ -32,17 +32,17 @@ namespace SecAdmin
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            WS_SecAdmin.CommonDb.查询条件DataTable t = new WS_SecAdmin.CommonDb.查询条件DataTable();
+            WS_SecAdmin.CommonDb.查询条件DataTable dt查询条件 = new WS_SecAdmin.CommonDb.查询条件DataTable();
             // This needs a selected agency. With an empty agency list, SelectedValue is null and
             // ToString throws.
-            t.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", cbb执法机构.SelectedValue.ToString());
+            dt查询条件.Add查询条件Row("执法机构ID = @执法机构ID", "@执法机构ID", cbb执法机构.SelectedValue.ToString());
             // The text is wrapped in "%" so a blank box becomes "%%", which matches any value.
-            t.Add查询条件Row("违法行为 like '@违法行为'", "@违法行为", "%" + tbx违法行为.Text + "%");
-            t.Add查询条件Row("违反条款 like '@违反条款'", "@违反条款", "%" + tbx违反条款.Text + "%");
-            t.Add查询条件Row("处罚依据 like '@处罚依据'", "@处罚依据", "%" + tbx处罚依据.Text + "%");
+            dt查询条件.Add查询条件Row("违法行为 like '@违法行为'", "@违法行为", "%" + tbx违法行为.Text + "%");
+            dt查询条件.Add查询条件Row("违反条款 like '@违反条款'", "@违反条款", "%" + tbx违反条款.Text + "%");
+            dt查询条件.Add查询条件Row("处罚依据 like '@处罚依据'", "@处罚依据", "%" + tbx处罚依据.Text + "%");
             // bs is bound to the table itself, so it shows the table's DefaultView and this filter
             // narrows the grid.
-            SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"].DefaultView.RowFilter = SysAdminInfo.BuildWhereClauseForDataView(t);
+            SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"].DefaultView.RowFilter = SysAdminInfo.BuildWhereClauseForDataView(dt查询条件);
         }
 
         private void btnAdd_Click(object sender, EventArgs e)

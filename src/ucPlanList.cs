@@ -220,7 +220,7 @@ namespace SecAdmin
 
             // The binding source is over a DataTable, so Current is a DataRowView.
             DataRowView dv = (DataRowView)bs.Current;
-            string[] DataToPrint = BuildPrintData1(dv.Row);
+            string[] DataToPrint = BuildPrintData计划申报表(dv.Row);
             BaseEnforceInfo.PrintWord("102_行政执法检查计划申报表.docx", DataToPrint);
         }
 
@@ -233,7 +233,7 @@ namespace SecAdmin
             }
 
             DataRowView dv = (DataRowView)bs.Current;
-            string[] DataToPrint = BuildPrintData2(dv.Row);
+            string[] DataToPrint = BuildPrintData登记表(dv.Row);
             BaseEnforceInfo.PrintWord("103_行政执法检查登记表.docx", DataToPrint);
         }
 
@@ -242,7 +242,7 @@ namespace SecAdmin
         /// entry, or stays null when the department is not found, printing is off, or fetching the
         /// seal fails.
         /// </summary>
-        public string[] BuildPrintData1(DataRow dr)
+        public string[] BuildPrintData计划申报表(DataRow dr)
         {
             int iDataLength = 7;
             string[] DataToPrint = new string[iDataLength];
@@ -279,35 +279,35 @@ namespace SecAdmin
 
         /// <summary>
         /// Builds the 18 values for the register form, with the register number first and the seal
-        /// entry in slot 17 under the same rules as BuildPrintData1.
+        /// entry in slot 17 under the same rules as BuildPrintData计划申报表.
         /// </summary>
-        public string[] BuildPrintData2(DataRow drPlan)
+        public string[] BuildPrintData登记表(DataRow drPlan)
         {
             int iDataLength = 18;
             string[] DataToPrint = new string[iDataLength];
-            DataTable dtEnforcer = CorpAdminInfo._WS_CorpAdmin.GetInspectionRegisterByID(Convert.ToInt32(drPlan["行政执法检查计划表ID"]));
+            DataTable dt登记表 = CorpAdminInfo._WS_CorpAdmin.GetInspectionRegisterByID(Convert.ToInt32(drPlan["行政执法检查计划表ID"]));
             // This expects at least one register row for the plan. If none exists, Rows[0] throws,
             // so the register must be filled in before this form is printed.
-            DataRow drEn = dtEnforcer.Rows[0];
+            DataRow dr登记表 = dt登记表.Rows[0];
 
 
-            DataToPrint[0] = drEn["编号"].ToString();
+            DataToPrint[0] = dr登记表["编号"].ToString();
             DataToPrint[1] = drPlan["行政执法机关"].ToString();
             DataToPrint[2] = drPlan["检查对象"].ToString();
             DataToPrint[3] = SysAdminInfo.Date2String(Convert.ToDateTime(drPlan["检查时间"]));
             DataToPrint[4] = drPlan["检查方式"].ToString();
             DataToPrint[5] = drPlan["行政执法检查法律依据"].ToString();
             DataToPrint[6] = drPlan["行政执法检查具体事项"].ToString();
-            DataToPrint[7] = drEn["执法人1姓名"].ToString();
-            DataToPrint[8] = drEn["执法人1证件号"].ToString();
-            DataToPrint[9] = drEn["执法人2姓名"].ToString();
-            DataToPrint[10] = drEn["执法人2证件号"].ToString();
-            DataToPrint[11] = drEn["执法人3姓名"].ToString();
-            DataToPrint[12] = drEn["执法人3证件号"].ToString();
-            DataToPrint[13] = drEn["执法人4姓名"].ToString();
-            DataToPrint[14] = drEn["执法人4证件号"].ToString();
-            DataToPrint[15] = drEn["执法检查小组负责人"].ToString();
-            DataToPrint[16] = drEn["执法检查小组负责人联系电话"].ToString();
+            DataToPrint[7] = dr登记表["执法人1姓名"].ToString();
+            DataToPrint[8] = dr登记表["执法人1证件号"].ToString();
+            DataToPrint[9] = dr登记表["执法人2姓名"].ToString();
+            DataToPrint[10] = dr登记表["执法人2证件号"].ToString();
+            DataToPrint[11] = dr登记表["执法人3姓名"].ToString();
+            DataToPrint[12] = dr登记表["执法人3证件号"].ToString();
+            DataToPrint[13] = dr登记表["执法人4姓名"].ToString();
+            DataToPrint[14] = dr登记表["执法人4证件号"].ToString();
+            DataToPrint[15] = dr登记表["执法检查小组负责人"].ToString();
+            DataToPrint[16] = dr登记表["执法检查小组负责人联系电话"].ToString();
             // 获取当前部门，并获取是否应该打印公章
             DataRow[] drCurOrg = SysAdminInfo._DataSet_CurrentUserData.Tables["部门"].Select("部门ID = " + SysAdminInfo._DataSet_CurrentUserData.Tables["人员"].Rows[0]["部门ID"].ToString());
             if (drCurOrg.Length > 0)
