@@ -168,8 +168,8 @@ namespace SecAdmin
       newDr["评价日期"] = new DateTime(1900, 1, 1);
       dtCorps.Rows.Add(newDr);
 
-      // This assumes the new row is last in bs, so the form opens on it.
-      bs.MoveLast();
+      // The form opens on the new row, wherever the grid's sort puts it.
+      bs.Position = bs.Find("企业ID", newDr["企业ID"]);
       FrmEditCorp frm = new FrmEditCorp(bs);
       frm.ShowDialog();
     }

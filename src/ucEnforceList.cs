@@ -90,8 +90,8 @@ namespace SecAdmin
       newDr["减免金额"] = 0;
       dt案件.Rows.Add(newDr);
 
-      // The new row is last in bs案件, so the form opens on it.
-      bs案件.MoveLast();
+      // The form opens on the new row, wherever the grid's sort puts it.
+      bs案件.Position = bs案件.Find("案件ID", newDr["案件ID"]);
       FrmEnforceInfo frm = new FrmEnforceInfo(bs案件);
       frm.ShowDialog();
     }

@@ -57,9 +57,13 @@ namespace SecAdmin
             dr["罚款下限"] = "";
             dr["罚款上限"] = "";
             dr["累计选择次数"] = 0;
+            // The search's filter must not hide the new row.
+            DataView dv = SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"].DefaultView;
+            dv.RowFilter = "违法行为ID = " + dr["违法行为ID"] + (dv.RowFilter == "" ? "" : " OR " + dv.RowFilter);
             SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"].Rows.Add(dr);
-            // This makes the new row current before bs is passed to the edit form.
-            bs.MoveLast();
+            // This makes the new row current, wherever the grid's sort puts it, before bs is
+            // passed to the edit form.
+            bs.Position = bs.Find("违法行为ID", dr["违法行为ID"]);
 
             FrmEditIllegal frmIllegal = new FrmEditIllegal(bs);
             frmIllegal.ShowDialog();

@@ -41,8 +41,9 @@ namespace SecAdmin
             dr["参数名"] = "";
             dr["参数值"] = "";
             SysAdminInfo._DataSet_CurrentOrganData.Tables["自定义参数"].Rows.Add(dr);
-            // This makes the new row current before bs is passed to the edit form.
-            bs.MoveLast();
+            // This makes the new row current, wherever the grid's sort puts it, before bs is
+            // passed to the edit form.
+            bs.Position = bs.Find("自定义参数ID", dr["自定义参数ID"]);
 
             FrmEditOption frm = new FrmEditOption(bs);
             frm.ShowDialog();

@@ -113,9 +113,9 @@ namespace SecAdmin
             drAdd["汇总表序号"] = 0;
 
             dtPlans.Rows.Add(drAdd);
-            // The new row was appended, so MoveLast makes it current before bs is passed to
-            // FrmEditPlan.
-            bs.MoveLast();
+            // The new row is made current, wherever the grid's sort puts it, before bs is passed
+            // to FrmEditPlan.
+            bs.Position = bs.Find("行政执法检查计划表ID", drAdd["行政执法检查计划表ID"]);
 
             FrmEditPlan edit = new FrmEditPlan(bs);
             edit.ShowDialog();

@@ -82,16 +82,21 @@ namespace SecAdmin.Tests
             var uc = Open("ucCorpList");
             string png = Path.Combine(Path.GetTempPath(), "plan-" + Guid.NewGuid().ToString("N") + ".png");
             File.WriteAllBytes(png, new byte[] { 0x89, 0x50, 0x4E, 0x47, 9, 8, 7 });
+            bool opensNewRow = false;
 
+            Ui.Click(uc, "btnSearch");
+            Ui.ClickHeader(uc, "企业名称");
             var boxes = Ui.Modals(() => Ui.Click(uc, "btnAdd"),
                 ("FrmEditCorp", Do(f =>
                 {
+                    opensNewRow = Ui.EditsNewRow(f);
                     Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx单位名称"), "新增测试企业");
                     Ui.Click(f, "btn查找本机1");
                     Ui.Click(f, "btnOK");
                 })),
                 ("DialogForm", f => Pick(f, png)));
 
+            Assert.True(opensNewRow);
             Assert.Equal(new[] { "保存成功！" }, boxes);
             DataRow row = Rows(uc).Rows.Cast<DataRow>().Single(r => (string)r["企业名称"] == "新增测试企业");
             int id = (int)row["企业ID"];
@@ -258,20 +263,26 @@ namespace SecAdmin.Tests
         [Fact]
         public void Plan_AddAndEditThroughFrmEditPlan()
         {
-            var uc = Open("ucPlanList");
+            var uc = PlansOf(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            bool opensNewRow = false;
+            int id = 0;
+            Ui.ClickHeader(uc, "检查对象");
             var boxes = Ui.Modals(() => Ui.Click(uc, "btnAdd"), ("FrmEditPlan", Do(f =>
             {
+                opensNewRow = Ui.EditsNewRow(f);
+                id = (int)((DataRowView)Ui.Get<BindingSource>(f, "bs").Current)["行政执法检查计划表ID"];
                 Ui.Get<Common.baseComboBox>(f, "cbb企业").SelectedValue = 2;
                 Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx检查方式"), "现场检查");
                 Ui.Click(f, "btnOK");
             })));
+            Assert.True(opensNewRow);
             Assert.Equal(new[] { "保存成功！" }, boxes);
-            int id = (int)((DataRowView)Ui.Get<BindingSource>(uc, "bs").Current)["行政执法检查计划表ID"];
             DataRow saved = CorpAdminInfo._WS_CorpAdmin.GetInspectionPlanByID(id).Rows[0];
             Assert.Equal(2, saved["企业ID"]);
             Assert.Equal("示例燃气经营有限公司", saved["检查对象"]);
             Assert.Equal("示例市安全生产监督管理局", saved["行政执法机关"]);
 
+            Select(uc, r => (int)r["行政执法检查计划表ID"] == id);
             Ui.Modals(() => Ui.Click(uc, "btnUpdate"), ("FrmEditPlan", Do(f =>
             {
                 Ui.Type(Ui.Get<Common.baseTextBox>(f, "tbx检查方式"), "书面检查");

@@ -52,9 +52,12 @@ namespace SecAdmin.Tests
             int last = SysAdminInfo._WS_SysAdmin.GetCounter(key);
             string expected = SecAdminInfo.FormatCaseNumber(last + 1, "执一");
             string refused = null, saved = null;
+            bool opensNewRow = false;
 
+            Ui.ClickHeader(uc, "案件名称");
             Ui.Modals(() => Ui.Click(uc, "btnAdd"), ("FrmEnforceInfo", f =>
             {
+                opensNewRow = Ui.EditsNewRow(f, "bs案件");
                 Ui.Get<TabControl>(f, "tabControl1").SelectedIndex = 1;
                 Ui.Modals(() => Ui.Click(f, "btn查询企业"), ("FrmEditSearchCorp", s =>
                 {
@@ -83,6 +86,7 @@ namespace SecAdmin.Tests
                 }));
                 saved = Ok(f);
             }));
+            Assert.True(opensNewRow);
             Assert.Equal("罚款金额只能输入10000与50000之间的数字！", refused);
             Assert.Equal("保存成功！", saved);
 

@@ -78,13 +78,19 @@ namespace SecAdmin.Tests
             {
                 ucIllegalList uc = Open(host);
                 List<string> boxes = null;
+                bool opensNewRow = false;
+                Ui.ClickHeader(uc, "违法行为");
+                Ui.Get<TextBox>(uc, "tbx违法行为").Text = "培训";
+                Ui.Click(uc, "btnSearch");
                 Ui.Modals(() => Ui.Click(uc, "btnAdd"), ("FrmEditIllegal", f =>
                 {
+                    opensNewRow = Ui.EditsNewRow(f);
                     id = Convert.ToInt32(((DataRowView)Ui.Get<BindingSource>(f, "bs").Current)["违法行为ID"]);
                     Ui.Type(Ui.Get<TextBox>(f, "tbx违法行为"), "新增的违法行为");
                     Ui.Type(Ui.Get<TextBox>(f, "tbx罚款上限"), "30000");
                     boxes = Ui.Modals(() => Ui.Click(f, "btnOK"));
                 }));
+                Assert.True(opensNewRow);
                 Assert.Equal(new[] { "保存成功！" }, boxes);
             }
             DataRow dr = ServerRow(id);

@@ -151,8 +151,11 @@ namespace SecAdmin.Tests
             Ui.Modals(() => Ui.Click(uc, "btnAdd"), ("FrmEditOption", f => f.Close()));
             Assert.Equal(n, dt.Rows.Count);                            // closed unsaved: no new row
 
+            bool opensNewRow = false;
+            Ui.ClickHeader(uc, "参数名");
             var texts = Ui.Modals(() => Ui.Click(uc, "btnAdd"), On("FrmEditOption", f =>
             {
+                opensNewRow = Ui.EditsNewRow(f);
                 Ui.Get<ComboBox>(f, "cbb参数名").SelectedItem = "案由";
                 Ui.Type(Ui.Get<TextBox>(f, "tbx参数值"), "新案由");
                 Ui.Click(f, "btnOK");
@@ -163,6 +166,7 @@ namespace SecAdmin.Tests
                 Ui.Type(Ui.Get<TextBox>(f, "tbx参数值"), "晴转多云");
                 Ui.Click(f, "btnOK");
             })));
+            Assert.True(opensNewRow);
             Assert.Equal(new[] { "保存成功！", "保存成功！" }, texts);
 
             Ui.Login("li");

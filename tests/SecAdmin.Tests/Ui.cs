@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -60,6 +61,19 @@ namespace SecAdmin.Tests
             object item = Get<object>(owner, name);
             item.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
                 .Invoke(item, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Clicks the header of a grid column (a field of the owner): the grid sorts by it.</summary>
+        public static void ClickHeader(object owner, string column)
+        {
+            DataGridViewColumn c = Get<DataGridViewColumn>(owner, column);
+            Call(c.DataGridView, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(c.Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+        }
+
+        /// <summary>Whether the row a form edits through its BindingSource field is a new one.</summary>
+        public static bool EditsNewRow(Form f, string bindingSource = "bs")
+        {
+            return ((DataRowView)Get<BindingSource>(f, bindingSource).Current).Row.RowState == DataRowState.Added;
         }
 
         /// <summary>Types into a box as a person does (the box keeps the focus).</summary>
