@@ -141,11 +141,10 @@ namespace SecAdmin
 
                 if (EntryName.StartsWith("SecAdmin.FrmEditDocument"))               //文书
                 {
-                    // The document branch expects the case list to be the first control in Panel2,
-                    // which holds only after menu "4" has loaded it; otherwise the cast throws and
-                    // the catch below shows the error.
-                    ucEnforceList _ucEnforceList = (ucEnforceList)splitContainer1.Panel2.Controls[0];
-                    if (_ucEnforceList.bs案件.Current == null)
+                    // The documents work on the case chosen in the case list, which Panel2 holds only
+                    // after menu "4" has loaded it.
+                    ucEnforceList _ucEnforceList = splitContainer1.Panel2.Controls[0] as ucEnforceList;
+                    if (_ucEnforceList == null || _ucEnforceList.bs案件.Current == null)
                     {
                         MessageBox.Show("请先从案件列表里选中一条案件信息，然后再点击文书名称！","出错提示",MessageBoxButtons.OK,MessageBoxIcon.Warning);
                         return;

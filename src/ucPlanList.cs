@@ -286,9 +286,8 @@ namespace SecAdmin
             int iDataLength = 18;
             string[] DataToPrint = new string[iDataLength];
             DataTable dt登记表 = CorpAdminInfo._WS_CorpAdmin.GetInspectionRegisterByID(Convert.ToInt32(drPlan["行政执法检查计划表ID"]));
-            // This expects at least one register row for the plan. If none exists, Rows[0] throws,
-            // so the register must be filled in before this form is printed.
-            DataRow dr登记表 = dt登记表.Rows[0];
+            // A plan without a register prints with empty register slots.
+            DataRow dr登记表 = dt登记表.Rows.Count > 0 ? dt登记表.Rows[0] : dt登记表.NewRow();
 
 
             DataToPrint[0] = dr登记表["编号"].ToString();

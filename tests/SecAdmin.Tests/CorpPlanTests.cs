@@ -381,6 +381,15 @@ namespace SecAdmin.Tests
             Assert.Contains("==== 103_行政执法检查登记表.docx ====", register);
             foreach (string slot in new[] { "P0: 示安检登〔2024〕1号", "P3: 二〇二四年三月五日", "P7: 张伟", "P10: AJ110002", "P16: 13800000001" })
                 Assert.Contains(slot, register);
+
+            // A plan without a register prints its own fields with empty register slots.
+            int id = NewPlan();
+            uc = Open("ucPlanList");
+            Ui.Click(uc, "btnSearch");
+            Select(uc, r => (int)r["行政执法检查计划表ID"] == id);
+            register = Ui.Printed(() => Ui.Click(uc, "btn打印登记表"));
+            foreach (string slot in new[] { "P0: \n", "P2: 示例化工有限公司\n", "P7: \n", "P16: \n" })
+                Assert.Contains(slot, register.Replace("\r", ""));
         }
 
         [Fact]

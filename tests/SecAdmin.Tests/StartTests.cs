@@ -63,6 +63,10 @@ namespace SecAdmin.Tests
 
                 Ui.Click(main, "Button首页");
                 Assert.IsType<ucMain>(Ui.Get<SplitContainer>(main, "splitContainer1").Panel2.Controls[0]);
+                // A document node needs the case list.
+                TreeNode document = root.Nodes.Cast<TreeNode>().First(n => n.Text == "立案审批表");
+                Assert.Equal(new[] { "请先从案件列表里选中一条案件信息，然后再点击文书名称！" },
+                    Ui.Modals(() => Ui.Call(main, "tvMenu_NodeMouseClick", null, new TreeNodeMouseClickEventArgs(document, MouseButtons.Left, 1, 0, 0))));
 
                 // 案件管理, still checked, brings the case list back.
                 Ui.Modals(() => menu.Items["4"].PerformClick());
