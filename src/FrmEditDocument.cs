@@ -1,6 +1,8 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -93,16 +95,19 @@ namespace SecAdmin
         }
 
         /// <summary>
-        /// 文书控件绑定的文书行尚未存盘（ShowData 新建的行）时，即为新文书
+        /// 文书还没有任何存盘的内容时，即为新文书：文书控件尚未绑定文书（由其 SaveData 读取并判断），
+        /// 或所绑定的表中只有 ShowData 新建的行；案件列表的绑定不算
         /// </summary>
         private bool IsNewDocument()
         {
             foreach (BindingManagerBase bm in GetBindingManagers(ucDocument))
             {
-                DataRowView drv = (bm.Position < 0) ? null : bm.Current as DataRowView;
-                if (drv != null && drv.Row.RowState == DataRowState.Added) return true;
+                IList list = ((CurrencyManager)bm).List;
+                if (list == bs案件) continue;
+                DataView dv = (list is BindingSource ? ((BindingSource)list).List : list) as DataView;
+                if (dv != null && dv.Table.Rows.Cast<DataRow>().Any(dr => dr.RowState != DataRowState.Added)) return false;
             }
-            return false;
+            return true;
         }
 
         /// <summary>

@@ -177,7 +177,10 @@ namespace SecAdmin
 
         public override void PrintOnBlankPaper()
         {
-            // Unsaved edits block printing, so the printout matches what is stored.
+            // Unsaved edits, the cell still being edited among them, block printing, so the
+            // printout matches what is stored.
+            dgvList.EndEdit();
+            bs.EndEdit();
             if (dt.GetChanges() != null)
             {
                 MessageBox.Show("请先保存、再打印！", "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -518,9 +521,9 @@ namespace SecAdmin
                 }
                 if (drs1.Length == 0)
                 {
-                    // Not caught here, so this aborts the batch. Documents before this one have
-                    // already printed; later ones do not print.
-                    throw new Exception("查找文书模板出错：没有找到" +dr2["文件名称及编号"].ToString() );
+                    // An entry without a template is told of and skipped; the batch goes on.
+                    MessageBox.Show("查找文书模板出错：没有找到" + dr2["文件名称及编号"].ToString(), "出错提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    continue;
                 }
 
                 string str文书类名 = drs1[0]["文书类名"].ToString();

@@ -151,7 +151,10 @@ namespace SecAdmin.Tests
         [Fact]
         public void Doc028_罚款催缴通知书()
         {
-            // 028 and 032, opened before the decision is made (at another desk), save once it is.
+            // 028 and 032, opened before the decision is made (at another desk), save once it is,
+            // also for a user who may only create documents.
+            Ui.Login("li");
+            SysAdminInfo._DataSet_CurrentUserData.Tables["人员权限"].Rows[0]["文书编辑权限"] = "仅创建";
             FrmEditDocument f = null;
             foreach (int 文书ID in new[] { 28, 32 })
             {
@@ -161,6 +164,7 @@ namespace SecAdmin.Tests
                 Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
                 f.Close();
             }
+            Ui.Login();
             BindingSource bs = NewCase(1, true);
             f = Open(28, bs);
             Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(f, "btnPrint")));
@@ -185,6 +189,8 @@ namespace SecAdmin.Tests
         /// 卷内目录: built from the seeded 范文 on opening; saved; printed through Excel; 查看 opens
         /// the entry's document; rebuilt and, unsaved, 批量打印 prints each listed system document.
         /// </summary>
+        static readonly (string, Action<Form>) Yes = ("MessageBox", b => { if (b.Text == "请确认") b.DialogResult = DialogResult.Yes; else b.Close(); });
+
         [Fact]
         public void Doc037_卷内目录()
         {
@@ -202,19 +208,27 @@ namespace SecAdmin.Tests
             Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
             string printed = Ui.Printed(() => Assert.Empty(Ui.Modals(() => Ui.Click(f, "btnPrint"))));
             Assert.Contains("4: A=2 | B=行政处罚告知书 | C=2024年03月05日 | D=2 | E=\n", printed);
+            // A 备注 still being typed in its cell is unsaved too.
+            dgv.CurrentCell = dgv.Rows[0].Cells["备注"];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = "未保存备注";
+            Assert.Equal(new[] { "请先保存、再打印！" }, Ui.Modals(() => Ui.Click(f, "btnPrint")));
 
             dgv.CurrentCell = dgv.Rows[1].Cells[1];
             string viewed = null;
             Ui.Modals(() => Ui.Click(uc, "btnView"), ("FrmEditDocument", d => { viewed = d.Text + Ui.Get<BaseEnforceInfo>(d, "ucDocument").GetType().Name; d.Close(); }));
             Assert.Equal("行政处罚告知书UcAJZJ016", viewed);
 
-            (string, Action<Form>) yes = ("MessageBox", b => { if (b.Text == "请确认") b.DialogResult = DialogResult.Yes; else b.Close(); });
-            Assert.Equal(new[] { "请您确认是否要重新生成卷内目录？", "已重新生成卷内目录！" }, Ui.Modals(() => Ui.Click(uc, "btnAutoCalc"), yes));
+            Assert.Equal(new[] { "请您确认是否要重新生成卷内目录？", "已重新生成卷内目录！" }, Ui.Modals(() => Ui.Click(uc, "btnAutoCalc"), Yes));
+            // An entry without a document template is told of, and the entries after it print.
+            DataRow[] entries = Ui.Get<DataTable>(uc, "dt").Select("", "序号");
+            entries[0]["文书ID"] = 7;
+            entries[0]["文件名称及编号"] = "先行登记保存证据通知书";
+            entries[2]["文书ID"] = 1;
             List<string> boxes = null;
-            printed = Ui.Printed(() => boxes = Ui.Modals(() => Ui.Click(uc, "btnBatchPrint"), yes));
+            printed = Ui.Printed(() => boxes = Ui.Modals(() => Ui.Click(uc, "btnBatchPrint"), Yes));
             f.Close();
-            Assert.Equal(2, boxes.Count);
-            Assert.Equal("请先保存、再打印！", boxes[1]);
+            Assert.Equal(new[] { "查找文书模板出错：没有找到先行登记保存证据通知书", "请先保存、再打印！" }, boxes.Skip(1));
             Assert.Contains("==== 016_行政处罚告知书.docx ====", printed);
         }
 
@@ -288,6 +302,16 @@ namespace SecAdmin.Tests
             FrmEditDocument f = Open(5, NewCase(2));
             Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
             Ui.Type(Find(f, "tbx抽样地点"), "改");
+            Assert.Equal(new[] { "用户不具备修改本文书的权限！若您需要此权限，请联系系统管理员为您分配！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            f.Close();
+
+            // A saved 卷内目录 rebuilt from the template is no new document.
+            BindingSource bs = NewCase(2);
+            f = Open(37, bs);
+            Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            f.Close();
+            f = Open(37, bs);
+            Ui.Modals(() => Ui.Click(Ui.Get<BaseEnforceInfo>(f, "ucDocument"), "btnAutoCalc"), Yes);
             Assert.Equal(new[] { "用户不具备修改本文书的权限！若您需要此权限，请联系系统管理员为您分配！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
             f.Close();
         }
