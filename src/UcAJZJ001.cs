@@ -200,6 +200,7 @@ namespace SecAdmin
         {
             // Only the four opinion and summary texts are kept as templates. The fields without a
             // template are disabled.
+            this.cbb案由.Enabled = false;
             this.cbb案件来源.Enabled = false;
             this.dtp时间.Enabled = false;
             dtp承办人签名时间.Enabled = false;

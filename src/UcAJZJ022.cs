@@ -31,9 +31,10 @@ namespace SecAdmin
             SysAdminInfo.FillCheckUsersMenu(Menu审核人签名);
             SysAdminInfo.FillFinalCheckUsersMenu(Menu审批人签名);
 
-            // Disabling this menu makes contextMenuStrip_Opening cancel it, so the facts box
-            // offers no variable inserts. The defence box's menu stays enabled.
+            // Disabling these menus makes contextMenuStrip_Opening cancel them, so neither the facts
+            // box nor the defence box offers variable inserts.
             this.contextMenuStrip1.Enabled = false;
+            this.contextMenuStrip2.Enabled = false;
         }
 
         /// <summary>

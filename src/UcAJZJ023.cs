@@ -58,9 +58,11 @@ namespace SecAdmin
         public override void InitControls()
         {
             SecAdmin.SysAdminInfo.FillDropDownList(cbb讨论地点, "地点与场所");
-            // A disabled strip is cancelled in contextMenuStrip_Opening, so 讨论内容 gets no
-            // placeholder menu from this control.
+            // A disabled strip is cancelled in contextMenuStrip_Opening, so 讨论内容, 讨论记录 and
+            // 结论性意见 get no placeholder menu.
             this.contextMenuStrip1.Enabled = false;
+            this.contextMenuStrip2.Enabled = false;
+            this.contextMenuStrip3.Enabled = false;
         }
         public override void ShowData()
         {//读取案件、处罚信息
@@ -83,11 +85,11 @@ namespace SecAdmin
                 dr["汇报人"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "汇报人");
                 dr["记录人"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "记录人");
                 dr["出席人员姓名及职务"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员姓名及职务");
-                // Placeholders are substituted only here, in 讨论内容 and 讨论记录, and only when a new
-                // row is built; template text in other fields is copied unchanged.
+                // Placeholders are substituted only here, in 讨论内容, 讨论记录 and 结论性意见, and only
+                // when a new row is built; template text in other fields is copied unchanged.
                 dr["讨论内容"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论内容"));
                 dr["讨论记录"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "讨论记录"));
-                dr["结论性意见"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "结论性意见");
+                dr["结论性意见"] = ReplEnvVariable(GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "结论性意见"));
                 dr["出席人员签名"] = GetTemplateText((int)执法文书类型.行政处罚集体讨论记录, "出席人员签名");
                 dt.Rows.Add(dr);
             }

@@ -19,12 +19,13 @@ namespace SecAdmin
 
         public override void InitControls()
         {
-            // contextMenuStrip_Opening cancels any disabled menu, so the insert menus of 案情简介 and
-            // 移送理由 never open.
+            // contextMenuStrip_Opening cancels any disabled menu, so the insert menus of 案情简介,
+            // 移送理由 and 承办人员拟办意见 never open.
             SysAdminInfo.FillCheckUsersMenu(Menu审核人签名);
             SysAdminInfo.FillFinalCheckUsersMenu(Menu审批人签名);
             contextMenuStrip1.Enabled = false;
             contextMenuStrip2.Enabled = false;
+            contextMenuStrip3.Enabled = false;
          }
         public override void ShowData()
         {

@@ -183,9 +183,9 @@ namespace SecAdmin
         private void contextMenuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             // Strips the "插入" prefix to paste "<%name%>" through the clipboard, replacing its
-            // contents. It always lands in 处理结果, even when the shared menu was opened from 案由.
+            // contents. It lands in the box the shared menu was opened from.
             Clipboard.SetText(e.ClickedItem.Text.Replace("插入", ""));
-            rtb处理结果.Paste();
+            ((RichTextBox)contextMenuStrip1.SourceControl).Paste();
         }
     }
 

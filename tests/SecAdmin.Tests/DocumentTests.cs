@@ -132,6 +132,20 @@ namespace SecAdmin.Tests
         [Fact] public void Doc021_听证会报告书() => Document(21, NewCase(1), "rtb听证会基本情况摘要", "请填写听证会基本情况摘要！", 7, "听证会基本情况摘要");
         [Fact] public void Doc022_案件处理呈批表() => Document(22, NewCase(1), "rtb违法事实及处罚依据", "请填写违法事实及处罚依据！", 17, "违法事实及处罚依据", "当事人的申辩意见");
         [Fact] public void Doc023_行政处罚集体讨论记录() => Document(23, NewCase(1), "tbx讨论内容", "请填写讨论内容！", 14, "讨论内容", "讨论记录", "结论性意见");
+        [Fact]
+        public void Doc023_TemplateConclusion_IsStoredWithTheCaseValues()
+        {
+            BindingSource bs = NewCase(1);
+            DataRowView c = (DataRowView)bs.Current;
+            new BaseEnforceInfo(bs).SetTemplateText(23, "结论性意见", "建议对<%当事人%>处以罚款。");
+            FrmEditDocument f = Open(23, bs);
+            Ui.Type(Find(f, "tbx讨论内容"), "讨论");
+            Ui.Type(Find(f, "rtb讨论记录"), "记录");
+            Assert.Equal(new[] { "保存成功！" }, Ui.Modals(() => Ui.Click(f, "btnSave")));
+            f.Close();
+            Assert.Equal("建议对" + c["当事人"] + "处以罚款。", SecAdminInfo._WS_SecAdmin.GetDocumentBy案件ID("行政处罚集体讨论记录", Convert.ToInt32(c["案件ID"])).Rows[0]["结论性意见"]);
+        }
+
         [Fact] public void Doc024_行政当场处罚决定书单位() => Document(24, NewCase(1), "rtb违法事实及证据", "请填写违法事实及证据！", 9, "违法事实及证据");
         [Fact] public void Doc025_行政当场处罚决定书个人() => Document(25, NewCase(2), "rtb违法事实及证据", "请填写违法事实及证据！", 12, "违法事实及证据");
         [Fact] public void Doc026_行政处罚决定书单位() => Document(26, NewCase(1), "rtb违法事实及证据", "请填写违法事实及证据！", 9, "违法事实及证据");
