@@ -120,6 +120,19 @@ namespace SecAdmin
         }
 
         /// <summary>
+        /// 排序后的列表中，当前行因其排序列被修改而移动时，让当前位置跟着这一行，
+        /// 使编辑窗口的绑定仍然写入这一行（Mono 的 CurrencyManager 不跟随移动的行）
+        /// </summary>
+        public static void FollowMovedCurrentRow(BindingSource bs)
+        {
+            bs.ListChanged += (sender, e) =>
+            {
+                if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemMoved && e.OldIndex == bs.Position)
+                    bs.Position = e.NewIndex;
+            };
+        }
+
+        /// <summary>
         /// 添加审核人菜单
         /// </summary>
         /// <param name="menu"></param>

@@ -63,6 +63,7 @@ namespace SecAdmin
       dtCorps.Merge(CorpAdminInfo._WS_CorpAdmin.GetCorporationByID(-1));
 
       bs.DataSource = dtCorps;
+      SysAdminInfo.FollowMovedCurrentRow(bs);
       // This is set before binding so only the seven designer columns show, not one per table
       // column.
       dgvList.AutoGenerateColumns = false;

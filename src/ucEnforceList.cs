@@ -46,6 +46,7 @@ namespace SecAdmin
       btnSearch_Click(null, null);
 
       bs案件.DataSource = dt案件;
+      SysAdminInfo.FollowMovedCurrentRow(bs案件);
       dgvList.AutoGenerateColumns = false;
       dgvList.DataSource = bs案件;
     }

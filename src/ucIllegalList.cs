@@ -16,6 +16,7 @@ namespace SecAdmin
         public override void InitControls()
         {
             bs.DataSource = SysAdminInfo._DataSet_CurrentOrganData.Tables["违法行为"];
+            SysAdminInfo.FollowMovedCurrentRow(bs);
             dgvList.AutoGenerateColumns = false;
             dgvList.DataSource = bs;
 

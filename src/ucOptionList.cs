@@ -29,6 +29,7 @@ namespace SecAdmin
         public override void InitControls()
         {
             bs.DataSource = SysAdminInfo._DataSet_CurrentOrganData.Tables["自定义参数"];
+            SysAdminInfo.FollowMovedCurrentRow(bs);
             dgvList.AutoGenerateColumns = false;
             dgvList.DataSource = bs;
         }

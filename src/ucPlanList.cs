@@ -61,6 +61,7 @@ namespace SecAdmin
             // and both print builders read those columns by name.
             dtPlans.Merge(CorpAdminInfo._WS_CorpAdmin.GetInspectionPlanByID(-1));
             bs.DataSource = dtPlans;
+            SysAdminInfo.FollowMovedCurrentRow(bs);
             dgvList.AutoGenerateColumns = false;
             dgvList.DataSource = bs;
 

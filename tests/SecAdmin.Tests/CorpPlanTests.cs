@@ -280,6 +280,7 @@ namespace SecAdmin.Tests
             DataRow saved = CorpAdminInfo._WS_CorpAdmin.GetInspectionPlanByID(id).Rows[0];
             Assert.Equal(2, saved["企业ID"]);
             Assert.Equal("示例燃气经营有限公司", saved["检查对象"]);
+            Assert.Equal("现场检查", saved["检查方式"]);
             Assert.Equal("示例市安全生产监督管理局", saved["行政执法机关"]);
 
             Select(uc, r => (int)r["行政执法检查计划表ID"] == id);
