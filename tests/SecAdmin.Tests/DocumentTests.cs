@@ -199,12 +199,12 @@ namespace SecAdmin.Tests
             Assert.Contains("P12: 二〇二四年六月十八日\n", printed);
         }
 
+        static readonly (string, Action<Form>) Yes = ("MessageBox", b => { if (b.Text == "请确认") b.DialogResult = DialogResult.Yes; else b.Close(); });
+
         /// <summary>
         /// 卷内目录: built from the seeded 范文 on opening; saved; printed through Excel; 查看 opens
         /// the entry's document; rebuilt and, unsaved, 批量打印 prints each listed system document.
         /// </summary>
-        static readonly (string, Action<Form>) Yes = ("MessageBox", b => { if (b.Text == "请确认") b.DialogResult = DialogResult.Yes; else b.Close(); });
-
         [Fact]
         public void Doc037_卷内目录()
         {
